@@ -213,8 +213,6 @@ namespace timesheetslite
             }
         }
 
-        private Dictionary<string, int> dictColumnWidths;
-
         //Fill
         private void fillTimesListView()
         {

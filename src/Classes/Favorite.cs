@@ -41,7 +41,7 @@ namespace timesheetslite.Classes
             CommonActivity caux;
 
             this._iIndex = pIndex;
-            sAux = Classes.Program.sReadIniValue("Favorites", "Project" + this._iIndex);
+            sAux = Program.sReadIniValue("Favorites", "Project" + this._iIndex);
             if (sAux.Trim().Length == 0)
             {
                 sAux = "0";
@@ -54,7 +54,7 @@ namespace timesheetslite.Classes
             {
                 iProjectID = 0;
             }
-            sAux = Classes.Program.sReadIniValue("Favorites", "CommonActivity" + this._iIndex);
+            sAux = Program.sReadIniValue("Favorites", "CommonActivity" + this._iIndex);
             if (sAux.Trim().Length == 0)
             {
                 sAux = "0";
@@ -87,8 +87,8 @@ namespace timesheetslite.Classes
         /// </summary>
         public void save()
         {
-            Classes.Program.writeIniValue("Favorites", "Project" + this._iIndex, this.Project.ID.ToString());
-            Classes.Program.writeIniValue("Favorites", "CommonActivity" + this._iIndex, this.CommonActivity.ID.ToString());
+            Program.writeIniValue("Favorites", "Project" + this._iIndex, this.Project.ID.ToString());
+            Program.writeIniValue("Favorites", "CommonActivity" + this._iIndex, this.CommonActivity.ID.ToString());
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace timesheetslite.Classes
         /// </summary>
         public void delete()
         {
-            Classes.Program.writeIniValue("Favorites", "Project" + this._iIndex, "");
-            Classes.Program.writeIniValue("Favorites", "CommonActivity" + this._iIndex, "");
+            Program.writeIniValue("Favorites", "Project" + this._iIndex, "");
+            Program.writeIniValue("Favorites", "CommonActivity" + this._iIndex, "");
             this.Index = 0;
         }
 

@@ -37,7 +37,7 @@ namespace timesheetslite.Classes
             String sAux;
 
             // A missing or non-numeric MaxIndex becomes 0, so load() then reads no slots.
-            sAux = Classes.Program.sReadIniValue("Favorites", "MaxIndex");
+            sAux = Program.sReadIniValue("Favorites", "MaxIndex");
             try
             {
                 _iMaxIndex = Convert.ToInt32(sAux);
@@ -104,7 +104,7 @@ namespace timesheetslite.Classes
                 // No gap found: the new slot goes past the end and MaxIndex is persisted so load()
                 // will reach it.
                 value.Index = ++_iMaxIndex;
-                Classes.Program.writeIniValue("Favorites", "MaxIndex", _iMaxIndex.ToString());
+                Program.writeIniValue("Favorites", "MaxIndex", _iMaxIndex.ToString());
             }
 
             value.save();
@@ -121,7 +121,7 @@ namespace timesheetslite.Classes
                 if (value.Index == _iMaxIndex)
                 {
                     _iMaxIndex -= 1;
-                    Classes.Program.writeIniValue("Favorites", "MaxIndex", _iMaxIndex.ToString());
+                    Program.writeIniValue("Favorites", "MaxIndex", _iMaxIndex.ToString());
                 }
                 // delete() resets Index to 0, so it must run after the MaxIndex comparison above.
                 value.delete();

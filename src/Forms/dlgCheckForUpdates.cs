@@ -395,8 +395,9 @@ namespace timesheetslite.Forms
                     sw.Close();
                     sw.Dispose();
 
-                    // Now need to open the file
-                    System.Diagnostics.Process.Start("notepad.exe", sFilename);
+                    // Now need to open the file; without notepad.exe (e.g. under Mono) say why and where the notes are
+                    try { System.Diagnostics.Process.Start("notepad.exe", sFilename); }
+                    catch (System.Exception exOpen) { DevExpress.XtraEditors.XtraMessageBox.Show("The release notes were saved to " + sFilename + " but could not be opened with notepad.exe: " + exOpen.Message, "Release Notes"); }
 
 
                 }

@@ -62,8 +62,8 @@ namespace timesheetslite.Forms
             this.lvwEmployees = new System.Windows.Forms.ListView();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.grpDateRange = new DevExpress.XtraEditors.GroupControl();
-            this.transparentLabel1 = new timesheetslite.Forms.TransparentLabel();
-            this.transparentLabel5 = new timesheetslite.Forms.TransparentLabel();
+            this.transparentLabel1 = new TransparentLabel();
+            this.transparentLabel5 = new TransparentLabel();
             this.grpCustomer = new DevExpress.XtraEditors.GroupControl();
             this.ilsIcons16 = new System.Windows.Forms.ImageList(this.components);
             this.ilsIcons32 = new System.Windows.Forms.ImageList(this.components);

@@ -59,7 +59,7 @@ namespace timesheetslite.Forms
 
     private void dlg_HelpRequested(object sender, HelpEventArgs helpevent)
     {
-      Forms.Program.showHelp(this, this.Name);
+      Program.showHelp(this, this.Name);
     }
     
 
@@ -176,9 +176,9 @@ namespace timesheetslite.Forms
         }
         // Saved choices are matched against each item's ToString, the same text written on
         // closing. An unmatched value falls back to index 0.
-        if (Forms.Program.sReadIniValue("Report Settings", "ReportCustomer").Length > 0)
+        if (Program.sReadIniValue("Report Settings", "ReportCustomer").Length > 0)
         {
-          selectedIndex = findExactStringInItems(this.cboCustomer, Forms.Program.sReadIniValue("Report Settings", "ReportCustomer"));
+          selectedIndex = findExactStringInItems(this.cboCustomer, Program.sReadIniValue("Report Settings", "ReportCustomer"));
           if (selectedIndex == -1)
           {
             selectedIndex = 0;
@@ -201,9 +201,9 @@ namespace timesheetslite.Forms
           this.cboCommonActivities.Properties.Items.AddRange(activities);
         }
         selectedIndex = 0;
-        if (Forms.Program.sReadIniValue("Report Settings", "ReportActivity").Length > 0)
+        if (Program.sReadIniValue("Report Settings", "ReportActivity").Length > 0)
         {
-          selectedIndex = findExactStringInItems(this.cboCommonActivities, Forms.Program.sReadIniValue("Report Settings", "ReportActivity"));
+          selectedIndex = findExactStringInItems(this.cboCommonActivities, Program.sReadIniValue("Report Settings", "ReportActivity"));
           if (selectedIndex == -1)
           {
             selectedIndex = 0;
@@ -240,9 +240,9 @@ namespace timesheetslite.Forms
           this.cboReports.Properties.Items.Add("Weekly Hours Report");
         }
         selectedIndex = 0;
-        if (Forms.Program.sReadIniValue("Report Settings", "Report").Length > 0)
+        if (Program.sReadIniValue("Report Settings", "Report").Length > 0)
         {
-          selectedIndex = findExactStringInItems(this.cboReports, Forms.Program.sReadIniValue("Report Settings", "Report"));
+          selectedIndex = findExactStringInItems(this.cboReports, Program.sReadIniValue("Report Settings", "Report"));
           // If the saved report is not offered to this user, the first entry is selected instead.
           if (selectedIndex == -1)
           {
@@ -590,7 +590,7 @@ namespace timesheetslite.Forms
 
     private void btnHelp_Click(object sender, EventArgs e)
     {
-      Forms.Program.showHelp(this, this.Name);
+      Program.showHelp(this, this.Name);
     }
 
     /// <summary>

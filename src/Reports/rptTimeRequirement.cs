@@ -107,16 +107,15 @@ namespace timesheetslite.Reports {
 		private void setupReport() {
 			createDataSet();
 			this.DataSource = this._ds;
-			// The data table built here replaces the designer data source and member. The cell
-			// bindings name "WeeklyHoursTable", while the table created here is named
-			// "WeeklyTimesheetTable".
+			// The data table built here replaces the designer data source and member. Its name
+			// must stay "WeeklyHoursTable", the name the cell bindings use.
 			this.DataMember = _ds.Tables[0].TableName;
 			this.Font = this._baseFont;
 		}
 
 		private void createDataSet() {
 			_ds = new DataSet();
-			DataTable _dataTable = _ds.Tables.Add("WeeklyTimesheetTable");
+			DataTable _dataTable = _ds.Tables.Add("WeeklyHoursTable");
 			DataColumn _dataColumn = new DataColumn();
 			DataRow _dataRow;
 			TimeSpan _timeSpan = _datEnd - _datStart;

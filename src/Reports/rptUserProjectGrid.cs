@@ -155,8 +155,8 @@ namespace timesheetslite.Reports
 				if (_project.Customer.ID == _customer.ID || _customer.ID < 0)
 				{
 					dr = dt.NewRow();
-					dr["Project Number"] = _project.ProjectName;
-					dr["Project Name"] = _project.ProjectNumber;
+					dr["Project Number"] = _project.ProjectNumber;
+					dr["Project Name"] = _project.ProjectName;
 					iEmp = 0;
 
 					foreach (Employee _employee in _employees) 

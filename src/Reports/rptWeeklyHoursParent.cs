@@ -13,7 +13,7 @@ namespace timesheetslite.Reports
     /// Parent report that holds no bands of its own and only gathers the pages of one weekly-hours
     /// report per seven-week block.
     /// </summary>
-    public class rptTimeRequirementParent : DevExpress.XtraReports.UI.XtraReport
+    public class rptWeeklyHoursParent : DevExpress.XtraReports.UI.XtraReport
     {
         private DateTime _datStart = DateTime.Now;
         private DateTime _datEnd = DateTime.Now;
@@ -29,7 +29,7 @@ namespace timesheetslite.Reports
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
         private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
 
-        public rptTimeRequirementParent(DateTime pStart, DateTime pEnd, bool pAllDates, Projects pProjects
+        public rptWeeklyHoursParent(DateTime pStart, DateTime pEnd, bool pAllDates, Projects pProjects
             , Employees pEmployees, CommonActivity pActivity, Customer pCustomer)
         {
             //
@@ -143,7 +143,7 @@ namespace timesheetslite.Reports
             this.BottomMargin.Name = "BottomMargin";
             this.BottomMargin.TextAlignment = ((DevExpress.XtraPrinting.TextAlignment)((DevExpress.XtraPrinting.TextAlignment.TopLeft | DevExpress.XtraPrinting.TextAlignment.MiddleLeft)));
             // 
-            // rptTimeRequirementParent
+            // rptWeeklyHoursParent
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,
