@@ -23,9 +23,15 @@ namespace timesheetslite
 		public TransparentLabel()
 		{
 			// Opaque skips background painting and double buffering is off, so what lies behind
-			// the label stays visible.
-			this.SetStyle(ControlStyles.Opaque, true);
+			// the label stays visible. Mono ignores the extended style, so there the parent's
+			// background is painted through a transparent back colour instead.
+			bool bMono = System.Type.GetType("Mono.Runtime") != null;
+			this.SetStyle(ControlStyles.Opaque, !bMono);
 			this.SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
+			if (bMono)
+			{
+				this.BackColor = System.Drawing.Color.Transparent;
+			}
 		}
 
 		protected override void Dispose(bool disposing)

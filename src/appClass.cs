@@ -218,6 +218,18 @@ namespace timesheetslite
             return conn;
         }
 
+        /// <summary>
+        /// A new, open connection to another Access file (e.g. an old database to import), built
+        /// as connectDatabase builds one; the current connection is not touched.
+        /// </summary>
+        public DbConnection createAccessConnection(string pDatabaseLocation, string pAccessPassword)
+        {
+            DbConnection conn = OleDbFactory.Instance.CreateConnection();
+            conn.ConnectionString = sBuildConnectionString("access", pDatabaseLocation, "", "", "", pAccessPassword);
+            conn.Open();
+            return conn;
+        }
+
         public string DatabaseStatusString
         {
             get

@@ -196,7 +196,7 @@ namespace timesheetslite
                     using (dlgEmployees dlg = new dlgEmployees())
                     {
                         dlg.objectForm = (Employee)oRecord;
-                        dlg.showForm();
+                        dlg.ShowDialog(this);
                     }
                 }
                 else if (oRecord is Project)
@@ -204,7 +204,7 @@ namespace timesheetslite
                     using (dlgProjects dlg = new dlgProjects())
                     {
                         dlg.objectForm = (Project)oRecord;
-                        dlg.showForm();
+                        dlg.ShowDialog(this);
                     }
                 }
                 else if (oRecord is Customer)
@@ -212,7 +212,7 @@ namespace timesheetslite
                     using (dlgCustomers dlg = new dlgCustomers())
                     {
                         dlg.objectForm = (Customer)oRecord;
-                        dlg.showForm();
+                        dlg.ShowDialog(this);
                     }
                 }
                 else
@@ -220,7 +220,7 @@ namespace timesheetslite
                     using (dlgCommonActivities dlg = new dlgCommonActivities())
                     {
                         dlg.objectForm = (CommonActivity)oRecord;
-                        dlg.showForm();
+                        dlg.ShowDialog(this);
                     }
                 }
             }

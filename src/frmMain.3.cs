@@ -136,7 +136,7 @@ namespace timesheetslite
             barSubItemDatabaseCreationScripts.Enabled = bAdministrator;
             barImportData.Enabled = bAdministrator;
 
-            if (settings.SkinName.Length > 0)
+            if (!string.IsNullOrEmpty(settings.SkinName))
             {
                 defaultLookAndFeel1.LookAndFeel.SkinName = settings.SkinName;
             }
@@ -799,17 +799,51 @@ namespace timesheetslite
 
         private void barButtonItemManageConnections_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Filled by issue 7 (dlgManageConnections).
+            using (Forms.dlgManageConnections dlg = new Forms.dlgManageConnections())
+            {
+                dlg.ShowDialog(this);
+            }
         }
 
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Filled by issue 8 (import from previous versions).
+            // The old versions kept their data in an Access file, opened through the Jet provider.
+            using (OpenFileDialog dlgOpen = new OpenFileDialog())
+            {
+                dlgOpen.Title = "Find the database of the previous version";
+                dlgOpen.Filter = "Database Files (*.mdb) | *.mdb|All Files (*.*) | *.*";
+                if (dlgOpen.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                try
+                {
+                    OldVersionImporter importer = new OldVersionImporter();
+                    using (System.Data.Common.DbConnection oldDatabase = app.createAccessConnection(dlgOpen.FileName, ""))
+                    {
+                        importer.import(oldDatabase);
+                    }
+                    XtraMessageBox.Show(importer.Summary, "Import Data");
+                }
+                catch (Exception ex)
+                {
+                    app.showErrorHandler(ex);
+                }
+            }
+            setupWindow();
+            fillTimesListView();
         }
 
         private void barButtonItemAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Filled by issue 7 (dlgAbout).
+            // Name and version of the running assembly; the licence state as in the title bar.
+            string sVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
+            string sLicence = licensing.Registered ? "Licensed to " + licensing.LicensedTo : "Not registered" + _sLicenseStatus;
+            using (Forms.dlgMessageBox dlg = new Forms.dlgMessageBox("About " + Application.ProductName,
+                Application.ProductName + " version " + sVersion + "\r\n" + sLicence, MessageBoxButtons.OK))
+            {
+                dlg.ShowDialog(this);
+            }
         }
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)

@@ -191,6 +191,7 @@ namespace timesheetslite.Reports
             XRLabel label = new XRLabel();
             label.Text = sText;
             label.Font = font;
+            label.TextAlignment = TextAlignment.MiddleCenter;
             label.LocationFloat = new PointFloat(0f, fTop);
             label.SizeF = new SizeF(PageWidth - Margins.Left - Margins.Right, 20f);
             return label;
