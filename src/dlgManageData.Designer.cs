@@ -107,7 +107,7 @@ namespace timesheetslite
             this.colName.Text = "Name";
             this.colName.Width = 180;
             this.colDetails.Text = "Description";
-            this.colDetails.Width = 240;
+            this.colDetails.Width = 560;
             // 
             // buttons
             // 

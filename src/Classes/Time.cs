@@ -310,6 +310,8 @@ namespace timesheetslite.Classes
             _iEmployeeID = datareader.IsDBNull(datareader.GetOrdinal("lngEmployeeID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngEmployeeID"));
             _iProjectiD = datareader.IsDBNull(datareader.GetOrdinal("lngProjectID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngProjectID"));
             _iCommonActivityID = datareader.IsDBNull(datareader.GetOrdinal("lngCommonActivityID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngCommonActivityID"));
+            // Objects kept from before (a reused Time, as TimedTime is) are dropped, so the getters load this row's.
+            _employee = null; _project = null; _commonActivity = null;
             Date = datareader.IsDBNull(datareader.GetOrdinal("datDate")) ? DateTime.Now : datareader.GetDateTime(datareader.GetOrdinal("datDate"));
             // Hours ignores zero and negative values, so a zero in the database leaves the earlier
             // hours in place.

@@ -102,6 +102,8 @@ namespace timesheetslite.Forms
                 Stream stream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(stream);
                 string sVersion = sr.ReadToEnd();
+                // Closed so the connection is released; unclosed responses use up the host's connections and the download hangs
+                response.Close();
 
 
                 switch(sVersion)
@@ -369,6 +371,7 @@ namespace timesheetslite.Forms
                 Stream stream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(stream);
                 string sReleaseNotes = sr.ReadToEnd();
+                response.Close();
 
 
                 try

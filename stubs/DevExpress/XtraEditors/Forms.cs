@@ -19,6 +19,19 @@ namespace DevExpress.XtraEditors
         private readonly UserLookAndFeel _lookAndFeel = new UserLookAndFeel();
         public AppearanceObject Appearance { get { return _appearance; } }
         public UserLookAndFeel LookAndFeel { get { return _lookAndFeel; } }
+
+        /// <summary>The dialogs end ShowDialog with Hide(). Under Mono that leaves the forms the dialog disabled
+        /// (the owner, an outer dialog) disabled, so for a modal form Hide sets DialogResult Cancel instead,
+        /// which ends ShowDialog the same way (hidden, not disposed) and enables them again.</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Modal && DialogResult == DialogResult.None)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            base.SetVisibleCore(value);
+        }
     }
 
     /// <summary>Modal message box returning the button pressed. Called from worker threads with a control as
