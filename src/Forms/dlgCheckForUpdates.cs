@@ -283,7 +283,7 @@ namespace timesheetslite.Forms
             double dKB_Per_Sec = 0;
 
             DateTime dtNow = DateTime.Now;
-            iSecSinceStart = (dtNow.Ticks - this.iTicksSinceStart) / TimeSpan.TicksPerSecond;
+            iSecSinceStart = (dtNow.Ticks - this.iTicksSinceStart) / (double)TimeSpan.TicksPerSecond;
             dKB_Per_Sec = (this.iRunningByteTotal / 1000) / iSecSinceStart;
 
             lblProgress.Text = this.iRunningByteTotal + " of " + this.iSize + " bytes downloaded at " + dKB_Per_Sec.ToString("0.0") + " kB / Second";
@@ -301,7 +301,7 @@ namespace timesheetslite.Forms
                 return;
             }
 
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(this, "Update file downloaded to " + Program.sCommonAppDataDirectory + "\\timesheets_update.exe.\r\nDo you want to close down Timesheets Lite and install the update now?  If you say no the update will be installed the next time you start the software.",
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(this, "Update file downloaded to " + sFilePathToWriteFileTo + ".\r\nDo you want to close down Timesheets Lite and install the update now?  If you say no the update will be installed the next time you start the software.",
                                                             "Update Downloaded", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // If we are to update then the whole app needs

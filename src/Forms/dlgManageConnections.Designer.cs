@@ -71,9 +71,9 @@ namespace timesheetslite.Forms
             this.colStale.Text = "Stale";
             this.colStale.Width = 50;
             this.colConnected.Text = "Connected (h)";
-            this.colConnected.Width = 70;
+            this.colConnected.Width = 90;
             this.colIdle.Text = "Idle (h)";
-            this.colIdle.Width = 70;
+            this.colIdle.Width = 60;
             // 
             // btnHelp
             // 

@@ -70,14 +70,13 @@ namespace timesheetslite.Forms
             // 
             // dlgSplash
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(400, 190);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ControlBox = false;
             this.Controls.Add(this.lblLoading);
             this.Controls.Add(this.lblVersion);
             this.Controls.Add(this.lblProductName);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.ClientSize = new System.Drawing.Size(400, 190);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "dlgSplash";

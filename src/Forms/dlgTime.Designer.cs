@@ -239,10 +239,7 @@ namespace timesheetslite.Forms
             this.CancelButton = this.btnExit;
             this.Appearance.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Appearance.Options.UseFont = true;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(432, 362);
-            this.ControlBox = false;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.dtDate);
             this.Controls.Add(this.cboProject);
             this.Controls.Add(this.cboCommonActivity);
@@ -259,6 +256,7 @@ namespace timesheetslite.Forms
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnExit);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.ClientSize = new System.Drawing.Size(432, 362);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "dlgTime";

@@ -128,8 +128,8 @@ namespace timesheetslite.Forms
         }
 
         /// <summary>
-        /// True for the two units a time can be entered in: time units when the timesheet shows
-        /// units, hours otherwise.
+        /// True when the time is entered in time units, as the timesheet shows it; otherwise it is
+        /// entered in hours.
         /// </summary>
         private bool bEnterUnits
         {
