@@ -49,8 +49,13 @@ namespace DevExpress.XtraEditors
         {
             Control control = owner as Control;
             if (control != null && control.InvokeRequired)
-                return (DialogResult)control.Invoke(new Func<DialogResult>(() => MessageBox.Show(control, text, caption, buttons, icon)));
-            return owner == null ? MessageBox.Show(text, caption, buttons, icon) : MessageBox.Show(owner, text, caption, buttons, icon);
+                return (DialogResult)control.Invoke(new Func<DialogResult>(() => Show(control, text, caption, buttons, icon)));
+            DialogResult result = owner == null ? MessageBox.Show(text, caption, buttons, icon) : MessageBox.Show(owner, text, caption, buttons, icon);
+            // Mono leaves the closed box undisposed and owned by a form; left until exit, it can crash the shutdown.
+            foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                foreach (Form owned in form.OwnedForms)
+                    if (!owned.Visible && owned.GetType().Name == "MessageBoxForm") owned.Dispose();
+            return result;
         }
     }
 
