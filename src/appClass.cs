@@ -798,6 +798,14 @@ namespace timesheetslite
         #region "Session"
 
         /// <summary>
+        /// The tblConnections row of the current session, or null when nobody is logged in.
+        /// </summary>
+        public Connection CurrentConnection
+        {
+            get { return _connection; }
+        }
+
+        /// <summary>
         /// The logged-in employee; with nobody logged in an employee with ID 0 and security
         /// level 0.
         /// </summary>
