@@ -216,6 +216,7 @@ namespace timesheetslite
                 _bSetupWindow = false;
             }
             lvwTimes_SelectedIndexChanged(this, EventArgs.Empty);
+            updateTimerStatus();
         }
 
         #endregion Window set-up
@@ -949,7 +950,6 @@ namespace timesheetslite
                     bStopFilteredProjectsThread = true;
                     app.logout();
                     setupWindow();
-                    updateTimerStatus();
                     return;
                 }
             }
@@ -1081,6 +1081,15 @@ namespace timesheetslite
             if (lblThread.Text != sStatus)
             {
                 lblThread.Text = sStatus;
+            }
+
+            // Heartbeat: a session's row is stale after 15 minutes without activity, so it is
+            // refreshed every 5 minutes while the program runs. appClass.Instance is used because
+            // the timer ticks before frmMain_Load sets app.
+            Connection connection = appClass.Instance.CurrentConnection;
+            if (connection != null && connection.idleHours * 60 >= 5)
+            {
+                connection.recordActivity();
             }
         }
 

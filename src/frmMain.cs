@@ -628,6 +628,8 @@ namespace timesheetslite
 
         private void frmMain_Closing(object parent, FormClosingEventArgs e)
         {
+            // Application.Exit at the end raises this event again; that call has nothing left to do.
+            if (e.CloseReason == CloseReason.ApplicationExitCall) { return; }
             if (!bStopTimesheetSummaryThread)
             {
                 // Ticks are 100 ns units, so dividing by 10,000,000 gives seconds. For example,
