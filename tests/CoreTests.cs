@@ -139,6 +139,12 @@ namespace timesheetslite.Tests
             lic.load();
             Assert.Equal(18, lic.TrialDaysLeft);
 
+            // Removing the record from the INI starts no new trial: the database keeps it.
+            Program.writeIniValue("Licensing", "Trial", "");
+            lic.load();
+            Assert.False(lic.NeedToStartTrial());
+            Assert.Equal(18, lic.TrialDaysLeft);
+
             lic.storeTrial(DateTime.UtcNow.AddDays(-31), DateTime.UtcNow);
             lic.load();
             Assert.True(lic.TrialExpired);

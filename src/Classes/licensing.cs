@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.Common;
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text;
@@ -9,8 +11,8 @@ namespace timesheetslite.Classes
     /// <summary>
     /// The program's licence state. A registration is a name and key that the SeriousBit
     /// validator accepts; the stand-in accepts none, so this copy always runs on the trial. The
-    /// trial lasts iTrialDays from its start, kept in the INI [Licensing] section as
-    /// "Trial" = EncodeDecode.Encrypt("start|last seen|hash") in UTC ticks: a value that does not
+    /// trial lasts iTrialDays from its start, kept in the INI [Licensing] section and in the
+    /// tblSettings row "Trial" as EncodeDecode.Encrypt("start|last seen|hash") in UTC ticks: a value that does not
     /// decrypt or whose hash does not match (edited by hand), a start in the future or a clock
     /// set back before the last run count as tampering (Hacked), which ends the trial.
     /// </summary>
@@ -60,6 +62,11 @@ namespace timesheetslite.Classes
             _bRegistered = _sLicenseKey.Length > 0 && _validator.Validate(_sLicensedTo, _sLicenseKey);
 
             string sTrial = Program.sReadIniValue("Licensing", "Trial");
+            if (sTrial.Length == 0)
+            {
+                // A record removed from the INI is taken from the database, so no new trial starts.
+                sTrial = sDatabaseTrial(null);
+            }
             _bTrialStarted = sTrial.Length > 0;
             _bHacked = false;
             if (!_bTrialStarted)
@@ -140,7 +147,45 @@ namespace timesheetslite.Classes
         internal void storeTrial(DateTime datStart, DateTime datLastSeen)
         {
             string sRecord = datStart.Ticks.ToString(CultureInfo.InvariantCulture) + "|" + datLastSeen.Ticks.ToString(CultureInfo.InvariantCulture);
-            Program.writeIniValue("Licensing", "Trial", EncodeDecode.Encrypt(sRecord + "|" + hash(sRecord), globals.sEncryptionKey));
+            string sTrial = EncodeDecode.Encrypt(sRecord + "|" + hash(sRecord), globals.sEncryptionKey);
+            Program.writeIniValue("Licensing", "Trial", sTrial);
+            sDatabaseTrial(sTrial);
+        }
+
+        /// <summary>
+        /// Reads the trial record kept in tblSettings (pTrial null), or stores pTrial there. It
+        /// returns "" when the database cannot be read or holds no record.
+        /// </summary>
+        private string sDatabaseTrial(string pTrial)
+        {
+            appClass app = appClass.Instance;
+            try
+            {
+                using (DbConnection conn = app.createDatabaseConnection())
+                {
+                    using (DataSet ds = app.returnDataSet("select * from tblSettings where strSetting='Trial'", null, conn))
+                    {
+                        DataTable table = ds.Tables[0];
+                        if (pTrial == null)
+                        {
+                            return table.Rows.Count > 0 ? table.Rows[0]["strValue"].ToString() : "";
+                        }
+                        DataRow row = table.Rows.Count > 0 ? table.Rows[0] : table.NewRow();
+                        row["strSetting"] = "Trial";
+                        row["strValue"] = pTrial;
+                        if (table.Rows.Count == 0)
+                        {
+                            table.Rows.Add(row);
+                        }
+                        app.saveDataSet(ds);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                logging.writeMessage("licensing::sDatabaseTrial " + ex.Message);
+            }
+            return "";
         }
 
         /// <summary>Registered with a valid key; never with the stand-in validator.</summary>
