@@ -148,6 +148,7 @@ namespace timesheetslite
                 if (result == DialogResult.Yes)
                 {
                     Classes.Time timeToDelete = (Classes.Time)lvwTimes.SelectedItems[0].Tag;
+                    if (timeToDelete.ID == _timedTimed.ID) { stopTimer(); }
                     timeToDelete.delete();
                     fillTimesListView();
                 }
@@ -170,6 +171,7 @@ namespace timesheetslite
                         timeToDelete = (Classes.Time)item.Tag;
                         try
                         {
+                            if (timeToDelete.ID == _timedTimed.ID) { stopTimer(); }
                             timeToDelete.delete();
                             item.Remove();
                         }

@@ -310,11 +310,10 @@ namespace timesheetslite.Classes
             _iEmployeeID = datareader.IsDBNull(datareader.GetOrdinal("lngEmployeeID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngEmployeeID"));
             _iProjectiD = datareader.IsDBNull(datareader.GetOrdinal("lngProjectID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngProjectID"));
             _iCommonActivityID = datareader.IsDBNull(datareader.GetOrdinal("lngCommonActivityID")) ? 0 : datareader.GetInt32(datareader.GetOrdinal("lngCommonActivityID"));
-            // Objects kept from before (a reused Time, as TimedTime is) are dropped, so the getters load this row's.
-            _employee = null; _project = null; _commonActivity = null;
+            // Objects and hours kept from before (a reused Time, as TimedTime is) are dropped, so this row's are used.
+            _employee = null; _project = null; _commonActivity = null; _dHours = 0;
             Date = datareader.IsDBNull(datareader.GetOrdinal("datDate")) ? DateTime.Now : datareader.GetDateTime(datareader.GetOrdinal("datDate"));
-            // Hours ignores zero and negative values, so a zero in the database leaves the earlier
-            // hours in place.
+            // Hours ignores zero and negative values, so a zero in the database leaves the hours at 0.
             Hours = datareader.IsDBNull(datareader.GetOrdinal("sngHours")) ? 0 : datareader.GetFloat(datareader.GetOrdinal("sngHours"));
             Description = datareader.IsDBNull(datareader.GetOrdinal("strDescription")) ? "" : datareader.GetString(datareader.GetOrdinal("strDescription")).Trim();
             Invoiced = datareader.IsDBNull(datareader.GetOrdinal("blnInvoiced")) ? false : datareader.GetBoolean(datareader.GetOrdinal("blnInvoiced"));
