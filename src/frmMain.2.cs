@@ -82,6 +82,12 @@ namespace timesheetslite
                         lvwSummary.Columns["nonBillable"].Width = lvwTimes.Columns["nonBillable"].Width;
 
                     }
+                    // Mono raises no ColumnWidthChanging for a width set in code, so the summary's
+                    // billable column follows here or its totals fall outside the list.
+                    if (lvwSummary.Columns.ContainsKey("billable"))
+                    {
+                        lvwSummary.Columns["billable"].Width = lvwTimes.Columns["billable"].Width;
+                    }
                 }
             }
             catch (Exception ex)

@@ -26,7 +26,7 @@ namespace timesheetslite.Reports
                 // Each employee's entries are listed in date order.
                 foreach (Time time in loadEmployeeTimes(employee, _datStart, _datEnd).Cast<Time>().OrderBy(t => t.Date))
                 {
-                    dt.Rows.Add(employee.ToString(), time.Date, projectText(time.ProjectID), time.CommonActivity.ToString(), time.Description, time.Hours);
+                    dt.Rows.Add(employee.ToString(), time.Date, projectText(time.ProjectID), time.CommonActivityID == 0 ? "" : time.CommonActivity.ToString(), time.Description, time.Hours);
                 }
             }
             buildReport("Detailed Activity Report", dt, new double[] { 1.2, 0.6, 1.5, 1.0, 2.2, 0.5 }, "Hours");

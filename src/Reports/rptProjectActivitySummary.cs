@@ -26,7 +26,7 @@ namespace timesheetslite.Reports
                 {
                     double dBillable = activity.Where(t => !t.NonBillable).Sum(t => t.Hours);
                     double dNonBillable = activity.Where(t => t.NonBillable).Sum(t => t.Hours);
-                    dt.Rows.Add(project.ToString(), activity.First().CommonActivity.ToString(), dBillable, dNonBillable, dBillable + dNonBillable);
+                    dt.Rows.Add(project.ToString(), activity.Key == 0 ? "" : activity.First().CommonActivity.ToString(), dBillable, dNonBillable, dBillable + dNonBillable);
                 }
             }
             buildReport("Project Activity Summary Report", dt, new double[] { 2.0, 1.5, 0.7, 0.7, 0.7 }, "Billable Hours", "Non Billable Hours", "Total Hours");

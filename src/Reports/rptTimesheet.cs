@@ -34,7 +34,7 @@ namespace timesheetslite.Reports
                 string sKey = time.ProjectID + "/" + time.CommonActivityID;
                 if (!dictRows.ContainsKey(sKey))
                 {
-                    dictRows[sKey] = dt.Rows.Add(projectText(time.ProjectID), time.CommonActivity.ToString());
+                    dictRows[sKey] = dt.Rows.Add(projectText(time.ProjectID), time.CommonActivityID == 0 ? "" : time.CommonActivity.ToString());
                 }
                 // Days without time stay empty rather than showing 0.00.
                 foreach (string sColumn in new string[] { "Day " + ((time.Date.Date - pStart.Date).Days + 1), "Total" })
