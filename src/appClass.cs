@@ -937,7 +937,7 @@ namespace timesheetslite
                     string sMessage = ex.Message;
                     frmOpen.BeginInvoke((MethodInvoker)delegate
                     {
-                        MessageBox.Show(sMessage, "Timesheets Lite Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(sMessage, Application.ProductName + " Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     });
                 }
             }
