@@ -69,14 +69,22 @@ namespace timesheetslite
             saveDatabaseConnection();
             Program.writeIniValue("Settings", "SkinName", SkinName);
             saveDisplayTipsAtStartup();
+            saveDatabaseValues(dictDatabaseValues());
+        }
 
+        /// <summary>
+        /// Writes the values to their tblSettings rows, adding the rows that are missing. Throws
+        /// when the database cannot be written.
+        /// </summary>
+        internal void saveDatabaseValues(Dictionary<string, string> dictValues)
+        {
             appClass app = appClass.Instance;
             using (DbConnection conn = app.createDatabaseConnection())
             {
                 using (DataSet ds = app.returnDataSet("select * from tblSettings", null, conn))
                 {
                     DataTable table = ds.Tables[0];
-                    foreach (KeyValuePair<string, string> setting in dictDatabaseValues())
+                    foreach (KeyValuePair<string, string> setting in dictValues)
                     {
                         DataRow[] rows = table.Select("strSetting = '" + setting.Key + "'");
                         DataRow row = rows.Length > 0 ? rows[0] : table.NewRow();

@@ -408,10 +408,7 @@ namespace timesheetslite
             adapter.SelectCommand = createCommand(sSQL, parameters, conn ?? newConnection());
             DataSet ds = new DataSet();
             adapter.Fill(ds);
-            lock (_dataSetAdapters)
-            {
-                _dataSetAdapters.Add(ds, adapter);
-            }
+            _dataSetAdapters.Add(ds, adapter);
             return ds;
         }
 
@@ -423,12 +420,9 @@ namespace timesheetslite
         public void saveDataSet(DataSet ds)
         {
             DbDataAdapter adapter;
-            lock (_dataSetAdapters)
+            if (!_dataSetAdapters.TryGetValue(ds, out adapter))
             {
-                if (!_dataSetAdapters.TryGetValue(ds, out adapter))
-                {
-                    throw new InvalidOperationException("The data set was not filled by returnDataSet");
-                }
+                throw new InvalidOperationException("The data set was not filled by returnDataSet");
             }
             using (DbCommandBuilder builder = providerFactory().CreateCommandBuilder())
             {

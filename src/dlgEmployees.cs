@@ -34,15 +34,7 @@ namespace timesheetslite
             Program.showHelp(this, this.Name);
         }
 
-        /// <summary>
-        /// Opens the dialog modally, owned by the main window.
-        /// </summary>
-        public void showForm()
-        {
-            this.ShowDialog(frmMain.Instance);
-        }
-
-        /// the employee shown on the form
+        /// <summary>The employee shown on the form.</summary>
         public Employee objectForm
         {
             get { return _objectForm; }
@@ -77,7 +69,7 @@ namespace timesheetslite
             }
         }
 
-        /// method to map data from the form to the object
+        /// <summary>Copies the controls into the employee.</summary>
         private void mapData()
         {
             try
@@ -124,7 +116,7 @@ namespace timesheetslite
             return string.Empty;
         }
 
-        /// method to validate form data
+        /// <summary>Shows the first validation message, if any; true when all fields pass.</summary>
         private bool validateData()
         {
             string sMessage = sValidationMessage();

@@ -98,9 +98,6 @@ namespace timesheetslite
                     dlg.objectForm = oEmployee;
                     iPasswordResult = dlg.showForm();
                 }
-                // Under Mono a modal dialog that closes by Hide, as dlgEnterPassword does, leaves
-                // the form beneath it disabled.
-                Enabled = true;
                 if (iPasswordResult == 0) return;
                 if (iPasswordResult < 0)
                 {

@@ -318,8 +318,7 @@ namespace timesheetslite
         }
 
         /// <summary>
-        /// Copies the main window's icons once, then selects the active kind, which fills the
-        /// list (an unknown kind falls back to employees).
+        /// Copies the main window's icons once, then selects the active kind and fills the list.
         /// </summary>
         private void dlgManageData_Load(object sender, EventArgs e)
         {
@@ -341,10 +340,6 @@ namespace timesheetslite
             btnCopy.Image = ilsIcons24.Images["copy"];
             btnDelete.Image = ilsIcons24.Images["delete"];
             btnExit.Image = ilsIcons24.Images["greenTick"];
-            if (lvwKinds.Items[_sActiveTab] == null)
-            {
-                _sActiveTab = "employees";
-            }
             lvwKinds.Items[_sActiveTab].Selected = true;
             fillListView();
             lvwRecords.Focus();

@@ -743,59 +743,42 @@ namespace timesheetslite
 
         #region Manage Data, Tools and Help menus
 
-        private void barButtonItemManageCommonActivities_ItemClick_1(object sender, ItemClickEventArgs e)
+        /// <summary>
+        /// Opens Manage Data on pTab. The dialog can switch to the other kinds, so everything they
+        /// feed is refreshed afterwards: the logged-in employee and the employee combo, the
+        /// timesheet and the favourites.
+        /// </summary>
+        private void showManageData(string pTab)
         {
-            // The dialog can switch to the other kinds, so everything they feed is refreshed: the
-            // logged-in employee and the employee combo, the timesheet and the favourites (the
-            // same in the three handlers below).
             using (dlgManageData dlg = new dlgManageData())
             {
-                dlg.activeTab = "commonActivities";
+                dlg.activeTab = pTab;
                 dlg.showForm();
             }
             app.LoggedInEmployee.load();
             setupWindow();
             fillTimesListView();
             _favorites.load();
+        }
+
+        private void barButtonItemManageCommonActivities_ItemClick_1(object sender, ItemClickEventArgs e)
+        {
+            showManageData("commonActivities");
         }
 
         private void barButtonItemManageCustomers_ItemClick_1(object sender, ItemClickEventArgs e)
         {
-            using (dlgManageData dlg = new dlgManageData())
-            {
-                dlg.activeTab = "customers";
-                dlg.showForm();
-            }
-            app.LoggedInEmployee.load();
-            setupWindow();
-            fillTimesListView();
-            _favorites.load();
+            showManageData("customers");
         }
 
         private void barButtonItemManageEmployees_ItemClick_1(object sender, ItemClickEventArgs e)
         {
-            using (dlgManageData dlg = new dlgManageData())
-            {
-                dlg.activeTab = "employees";
-                dlg.showForm();
-            }
-            app.LoggedInEmployee.load();
-            setupWindow();
-            fillTimesListView();
-            _favorites.load();
+            showManageData("employees");
         }
 
         private void barButtonItemManageProjects_ItemClick_1(object sender, ItemClickEventArgs e)
         {
-            using (dlgManageData dlg = new dlgManageData())
-            {
-                dlg.activeTab = "projects";
-                dlg.showForm();
-            }
-            app.LoggedInEmployee.load();
-            setupWindow();
-            fillTimesListView();
-            _favorites.load();
+            showManageData("projects");
         }
 
         private void barButtonItemManageConnections_ItemClick(object sender, ItemClickEventArgs e)

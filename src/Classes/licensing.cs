@@ -1,5 +1,5 @@
 using System;
-using System.Data;
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
 using System.Security.Cryptography;
@@ -65,7 +65,7 @@ namespace timesheetslite.Classes
             if (sTrial.Length == 0)
             {
                 // A record removed from the INI is taken from the database, so no new trial starts.
-                sTrial = sDatabaseTrial(null);
+                sTrial = sDatabaseTrial();
             }
             _bTrialStarted = sTrial.Length > 0;
             _bHacked = false;
@@ -149,36 +149,28 @@ namespace timesheetslite.Classes
             string sRecord = datStart.Ticks.ToString(CultureInfo.InvariantCulture) + "|" + datLastSeen.Ticks.ToString(CultureInfo.InvariantCulture);
             string sTrial = EncodeDecode.Encrypt(sRecord + "|" + hash(sRecord), globals.sEncryptionKey);
             Program.writeIniValue("Licensing", "Trial", sTrial);
-            sDatabaseTrial(sTrial);
+            try
+            {
+                Settings.Instance.saveDatabaseValues(new Dictionary<string, string> { { "Trial", sTrial } });
+            }
+            catch (Exception ex)
+            {
+                logging.writeMessage("licensing::storeTrial " + ex.Message);
+            }
         }
 
         /// <summary>
-        /// Reads the trial record kept in tblSettings (pTrial null), or stores pTrial there. It
-        /// returns "" when the database cannot be read or holds no record.
+        /// The trial record kept in tblSettings, or "" when the database cannot be read or holds
+        /// no record.
         /// </summary>
-        private string sDatabaseTrial(string pTrial)
+        private string sDatabaseTrial()
         {
             appClass app = appClass.Instance;
             try
             {
-                using (DbConnection conn = app.createDatabaseConnection())
+                using (DbDataReader reader = app.returnDataReader("select strValue from tblSettings where strSetting='Trial'", null, null))
                 {
-                    using (DataSet ds = app.returnDataSet("select * from tblSettings where strSetting='Trial'", null, conn))
-                    {
-                        DataTable table = ds.Tables[0];
-                        if (pTrial == null)
-                        {
-                            return table.Rows.Count > 0 ? table.Rows[0]["strValue"].ToString() : "";
-                        }
-                        DataRow row = table.Rows.Count > 0 ? table.Rows[0] : table.NewRow();
-                        row["strSetting"] = "Trial";
-                        row["strValue"] = pTrial;
-                        if (table.Rows.Count == 0)
-                        {
-                            table.Rows.Add(row);
-                        }
-                        app.saveDataSet(ds);
-                    }
+                    return reader.Read() && !reader.IsDBNull(0) ? reader.GetString(0) : "";
                 }
             }
             catch (Exception ex)
