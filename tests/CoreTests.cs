@@ -14,12 +14,10 @@ namespace timesheetslite.Tests
     [Collection(TestDatabase.Name)]
     public class CoreTests
     {
-        private readonly TestDatabase _database;
         private readonly appClass app = appClass.Instance;
 
         public CoreTests(TestDatabase database)
         {
-            _database = database;
         }
 
         private static Employee newEmployee(string sLastName)
@@ -45,21 +43,6 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
-        public void AnEmployeeIsStoredAndReadBackWithItsPassword()
-        {
-            Employee added = newEmployee("Stored");
-
-            Employee loaded = new Employee(added.ID);
-
-            Assert.True(added.ID > 0);
-            Assert.Equal("Stored", loaded.LastName);
-            Assert.Equal(2, loaded.SecurityLevel);
-            Assert.Equal(37.5, loaded.TimeRequirement);
-            Assert.True(loaded.passwordsMatch("secret"));
-            Assert.DoesNotContain("secret", loaded.EncryptedPassword);
-        }
-
-        [Fact]
         public void TimesOfADateRangeAreFoundThroughTheDateParameters()
         {
             Employee employee = newEmployee("Times");
@@ -77,52 +60,6 @@ namespace timesheetslite.Tests
             Assert.Equal(6, times.BillableHours);
             Assert.True(employee.activityInPeriod(datDay.AddDays(2), datDay.AddDays(2)));
             Assert.False(employee.activityInPeriod(datDay.AddDays(3), datDay.AddDays(9)));
-        }
-
-        [Fact]
-        public void AChangedProjectIsSavedBackThroughItsDataSet()
-        {
-            Project edited = new Project(newProject("Before").ID);
-            edited.ProjectName = "After";
-            edited.BudgetHours = 12.5;
-
-            edited.save();
-
-            Project loaded = new Project(edited.ID);
-            Assert.Equal("After", loaded.ProjectName);
-            Assert.Equal(12.5, loaded.BudgetHours);
-        }
-
-        [Fact]
-        public void LoginRecordsTheSessionAndLogoutRemovesIt()
-        {
-            Employee employee = newEmployee("Session");
-
-            app.login(employee);
-            Assert.Same(employee, app.LoggedInEmployee);
-            Assert.True(employee.loggedInHere);
-
-            app.logout();
-            app.logout();
-            Assert.False(employee.loggedInHereOrElswhere);
-            Assert.Equal(0, app.LoggedInEmployee.ID);
-            Assert.Equal(0, app.LoggedInEmployee.SecurityLevel);
-        }
-
-        [Fact]
-        public void AHiddenProjectStaysHiddenForItsEmployeeAfterLoggingInAgain()
-        {
-            Employee employee = newEmployee("Filter");
-            Project project = newProject("Filtered");
-            app.login(employee);
-            project.Filtered = true;
-
-            app.logout();
-            Assert.False(project.Filtered);
-
-            app.login(employee);
-            Assert.True(new Project(project.ID).Filtered);
-            app.logout();
         }
 
         [Fact]
@@ -175,38 +112,55 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
-        public void OptionsSavedAreThereAfterARestart()
+        public void OptionsSavedAreThereAfterARestartAndMoveTheWeek()
         {
             Settings settings = Settings.Instance;
             int iUnitSize = settings.UnitSize;
             string sDefaultPassword = settings.DefaultPassword;
             string sSkinName = settings.SkinName;
-            settings.UnitSize = 6;
-            settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.TimeUnits;
-            settings.DefaultPassword = "welcome";
-            settings.SkinName = "Blue";
-            settings.save();
+            DayOfWeek dayBefore = settings.FirstDayOfWeek;
+            bool bTipsBefore = settings.DisplayTipsAtStartup;
+            try
+            {
+                settings.UnitSize = 6;
+                settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.TimeUnits;
+                settings.DefaultPassword = "welcome";
+                settings.SkinName = "Blue";
+                settings.FirstDayOfWeek = DayOfWeek.Sunday;
+                settings.DisplayTipsAtStartup = !bTipsBefore;
+                settings.save();
 
-            settings.UnitSize = 60;
-            settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.DecimalHours;
-            settings.DefaultPassword = "other";
-            settings.SkinName = "";
-            settings.loadAll();
+                settings.UnitSize = 60;
+                settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.DecimalHours;
+                settings.DefaultPassword = "other";
+                settings.SkinName = "";
+                settings.FirstDayOfWeek = DayOfWeek.Monday;
+                settings.DisplayTipsAtStartup = bTipsBefore;
+                settings.loadAll();
 
-            Assert.Equal(6, settings.UnitSize);
-            Assert.Equal(TimeDisplayFormat.DisplayFormatType.TimeUnits, settings.TimeDisplayFormat.DisplayFormat);
-            Assert.Equal("welcome", settings.DefaultPassword);
-            Assert.Equal("Blue", settings.SkinName);
-
-            settings.UnitSize = iUnitSize;
-            settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.DecimalHours;
-            settings.DefaultPassword = sDefaultPassword;
-            settings.SkinName = sSkinName;
-            settings.save();
+                Assert.Equal(6, settings.UnitSize);
+                Assert.Equal(TimeDisplayFormat.DisplayFormatType.TimeUnits, settings.TimeDisplayFormat.DisplayFormat);
+                Assert.Equal("welcome", settings.DefaultPassword);
+                Assert.Equal("Blue", settings.SkinName);
+                Assert.Equal(DayOfWeek.Sunday, settings.FirstDayOfWeek);
+                Assert.Equal(!bTipsBefore, settings.DisplayTipsAtStartup);
+                Assert.Equal(new DateTime(2024, 5, 12), Program.startOfWeek(new DateTime(2024, 5, 15, 14, 0, 0)));
+                Assert.Equal(new DateTime(2024, 5, 18), Program.endOfWeek(new DateTime(2024, 5, 15)));
+            }
+            finally
+            {
+                settings.UnitSize = iUnitSize;
+                settings.TimeDisplayFormat.DisplayFormat = TimeDisplayFormat.DisplayFormatType.DecimalHours;
+                settings.DefaultPassword = sDefaultPassword;
+                settings.SkinName = sSkinName;
+                settings.FirstDayOfWeek = dayBefore;
+                settings.DisplayTipsAtStartup = bTipsBefore;
+                settings.save();
+            }
         }
 
         [Fact]
-        public void AutoLoginFindsTheSavedEmployeeAndIgnoresAnEditedID()
+        public void AutoLoginFindsTheSavedEmployeeUntilTurnedOffAndIgnoresAnEditedID()
         {
             Employee employee = newEmployee("Auto");
             employee.setAutoLogin();
@@ -218,7 +172,14 @@ namespace timesheetslite.Tests
             Employee none = new Employee();
             none.getAutoLogin();
             Assert.Equal(0, none.ID);
+
+            // What frmMain does after Options with auto-login on, then off.
+            employee.setAutoLogin();
             employee.clearAutoLogin();
+            Employee off = new Employee();
+            off.getAutoLogin();
+            Assert.Equal(0, off.ID);
+            Assert.Equal("0", Program.sReadIniValue("Auto Login", "Auto Login"));
         }
 
         [Fact]

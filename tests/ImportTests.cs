@@ -22,11 +22,7 @@ namespace timesheetslite.Tests
 
         private static MySqlConnection oldDatabase()
         {
-            using (MySqlConnection conn = new MySqlConnection("Server=" + TestDatabase.sServer + ";User ID=" + TestDatabase.sUser + ";Password=" + TestDatabase.sPassword))
-            {
-                conn.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS " + sOldDatabase + "; CREATE DATABASE " + sOldDatabase, conn).ExecuteNonQuery();
-            }
+            TestDatabase.createEmptyDatabase(sOldDatabase);
             MySqlConnection old = new MySqlConnection("Server=" + TestDatabase.sServer + ";Database=" + sOldDatabase + ";User ID=" + TestDatabase.sUser + ";Password=" + TestDatabase.sPassword);
             old.Open();
             new MySqlCommand(

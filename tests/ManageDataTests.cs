@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using Xunit;
 
@@ -27,6 +26,22 @@ namespace timesheetslite.Tests
             return names;
         }
 
+        /// <summary>
+        /// Copies the saved record as the list dialog does, adds the copy as the record dialog does
+        /// and deletes the record: the list shows both, then only the copy.
+        /// </summary>
+        private static void copyAndDelete(dlgManageData dlg, object oRecord, Action<object> addCopy, string sListed, string sCopyListed)
+        {
+            addCopy(dlg.copyOf(oRecord));
+            Assert.Contains(sListed, listed(dlg));
+            Assert.Contains(sCopyListed, listed(dlg));
+
+            Assert.True(dlg.deleteRecord(oRecord));
+            List<string> after = listed(dlg);
+            Assert.DoesNotContain(sListed, after);
+            Assert.Contains(sCopyListed, after);
+        }
+
         [Fact]
         public void EmployeesAreAddedEditedCopiedAndDeleted()
         {
@@ -41,15 +56,7 @@ namespace timesheetslite.Tests
 
                 employee.FirstName = "Anna";
                 employee.save();
-                Assert.Contains("Listed, Anna", listed(dlg));
-
-                Employee copy = (Employee)dlg.copyOf(employee);
-                copy.add();
-                Assert.Contains("Copy of Listed, Copy of Anna", listed(dlg));
-
-                Assert.True(dlg.deleteRecord(copy));
-                Assert.DoesNotContain("Copy of Listed, Copy of Anna", listed(dlg));
-                Assert.Contains("Listed, Anna", listed(dlg));
+                copyAndDelete(dlg, employee, o => ((Employee)o).add(), "Listed, Anna", "Copy of Listed, Copy of Anna");
             }
         }
 
@@ -63,13 +70,7 @@ namespace timesheetslite.Tests
                 customer.add();
                 customer.Name = "Renamed Customer";
                 customer.save();
-                Customer copy = (Customer)dlg.copyOf(customer);
-                copy.add();
-                Assert.Contains("Renamed Customer", listed(dlg));
-                Assert.Contains("Copy of Renamed Customer", listed(dlg));
-
-                Assert.True(dlg.deleteRecord(customer));
-                Assert.DoesNotContain("Renamed Customer", listed(dlg));
+                copyAndDelete(dlg, customer, o => ((Customer)o).add(), "Renamed Customer", "Copy of Renamed Customer");
             }
         }
 
@@ -84,14 +85,10 @@ namespace timesheetslite.Tests
                 project.ProjectName = "Listed";
                 project.add();
                 project.ProjectName = "Renamed";
+                project.BudgetHours = 12.5;
                 project.save();
-                Project copy = (Project)dlg.copyOf(project);
-                copy.add();
-                Assert.Contains("MD-1 Renamed", listed(dlg));
-                Assert.Contains("Copy of MD-1 Copy of Renamed", listed(dlg));
-
-                Assert.True(dlg.deleteRecord(project));
-                Assert.DoesNotContain("MD-1 Renamed", listed(dlg));
+                Assert.Equal(12.5, new Project(project.ID).BudgetHours);
+                copyAndDelete(dlg, project, o => ((Project)o).add(), "MD-1 Renamed", "Copy of MD-1 Copy of Renamed");
             }
         }
 
@@ -105,13 +102,7 @@ namespace timesheetslite.Tests
                 activity.add();
                 activity.Activity = "Renamed Activity";
                 activity.save();
-                CommonActivity copy = (CommonActivity)dlg.copyOf(activity);
-                copy.add();
-                Assert.Contains("Renamed Activity", listed(dlg));
-                Assert.Contains("Copy of Renamed Activity", listed(dlg));
-
-                Assert.True(dlg.deleteRecord(activity));
-                Assert.DoesNotContain("Renamed Activity", listed(dlg));
+                copyAndDelete(dlg, activity, o => ((CommonActivity)o).add(), "Renamed Activity", "Copy of Renamed Activity");
             }
         }
 

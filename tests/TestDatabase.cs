@@ -18,8 +18,7 @@ namespace timesheetslite.Tests
     /// removed again.
     /// Use: mark the test class [Collection(TestDatabase.Name)] and take a TestDatabase in its
     /// constructor. Rows stay from test to test, so a test makes its own rows and finds them by
-    /// their IDs. Settings.loadAll() reads the connection values back from the INI; a test that
-    /// changes the connection calls connect() when it ends.
+    /// their IDs.
     /// </summary>
     public class TestDatabase : IDisposable
     {
@@ -40,20 +39,7 @@ namespace timesheetslite.Tests
             _bytIniBefore = File.Exists(_sIniFile) ? File.ReadAllBytes(_sIniFile) : null;
             Program.createApplicationDirectories();
             Program.createINIFile();
-            using (MySqlConnection conn = new MySqlConnection("Server=" + sServer + ";User ID=" + sUser + ";Password=" + sPassword))
-            {
-                conn.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS " + sDatabase + "; CREATE DATABASE " + sDatabase, conn).ExecuteNonQuery();
-            }
-            connect();
-            appClass.Instance.doDatabaseUpdates();
-        }
-
-        /// <summary>
-        /// Points Settings.Instance at the test database and connects appClass to it.
-        /// </summary>
-        public void connect()
-        {
+            createEmptyDatabase(sDatabase);
             Settings settings = Settings.Instance;
             settings.DatabaseType = "MySQL";
             settings.DatabaseServer = sServer;
@@ -61,6 +47,19 @@ namespace timesheetslite.Tests
             settings.DatabaseUser = sUser;
             settings.DatabasePassword = sPassword;
             appClass.Instance.connectDatabase();
+            appClass.Instance.doDatabaseUpdates();
+        }
+
+        /// <summary>
+        /// Drops the database sName on the test server, if there, and creates it empty.
+        /// </summary>
+        public static void createEmptyDatabase(string sName)
+        {
+            using (MySqlConnection conn = new MySqlConnection("Server=" + sServer + ";User ID=" + sUser + ";Password=" + sPassword))
+            {
+                conn.Open();
+                new MySqlCommand("DROP DATABASE IF EXISTS " + sName + "; CREATE DATABASE " + sName, conn).ExecuteNonQuery();
+            }
         }
 
         public void Dispose()

@@ -10,9 +10,9 @@ namespace timesheetslite.Tests
 {
     /// <summary>
     /// The timesheet window's jobs (issue 4) through the model calls its handlers and dialogs make:
-    /// dlgLogin/dlgEnterPassword, dlgTime and frmMain's add/edit/delete, clipboard, summary,
-    /// timer, favourites, most-used and filter code, dlgChangePassword and the Options handler.
-    /// Logout and the stored auto-login are tested in CoreTests. No dialog is shown.
+    /// dlgLogin/dlgEnterPassword, logout, dlgTime and frmMain's add/edit/delete, clipboard, summary,
+    /// timer, favourites, most-used and filter code, and dlgChangePassword. The saved options and
+    /// the stored auto-login are tested in CoreTests. No dialog is shown.
     /// </summary>
     [Collection(TestDatabase.Name)]
     public class TimesheetTests
@@ -24,9 +24,9 @@ namespace timesheetslite.Tests
         {
         }
 
-        private static Employee newEmployee(string sLastName, string sPassword = "secret", byte bytLevel = 2)
+        private static Employee newEmployee(string sLastName, string sPassword = "secret")
         {
-            Employee employee = new Employee("Sheet", sLastName, "SH", bytLevel, sPassword, 40f, false);
+            Employee employee = new Employee("Sheet", sLastName, "SH", 2, sPassword, 40f, false);
             employee.add();
             return employee;
         }
@@ -76,7 +76,7 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
-        public void LoginTakesTheRightPasswordOfAListedEmployeeUnlessHeldElsewhere()
+        public void LoginTakesTheRightPasswordOfAListedEmployeeUnlessHeldElsewhereAndLogoutEndsTheSession()
         {
             Employee employee = newEmployee("Login", "Right_1");
             Employee disabled = new Employee("Sheet", "Disabled", "SD", 2, "Right_1", 40f, true);
@@ -101,8 +101,15 @@ namespace timesheetslite.Tests
             Assert.False(elsewhere.Connection.Stale);
             Assert.False(picked.loggedInElseWhere);
             app.login(picked);
+            Assert.Same(picked, app.LoggedInEmployee);
+            Assert.True(picked.loggedInHere);
             Assert.Equal(employee.ID, app.CurrentConnection.Employee.ID);
+
             app.logout();
+            app.logout();
+            Assert.False(picked.loggedInHereOrElswhere);
+            Assert.Equal(0, app.LoggedInEmployee.ID);
+            Assert.Equal(0, app.LoggedInEmployee.SecurityLevel);
             other.delete();
         }
 
@@ -353,7 +360,7 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
-        public void AProjectHiddenByOneEmployeeStaysListedForAnotherAndCanBeShownAgain()
+        public void AProjectHiddenByOneEmployeeStaysHiddenForHimAfterLoginsListedForAnotherAndCanBeShownAgain()
         {
             Employee hider = newEmployee("Hider"), viewer = newEmployee("Viewer");
             Project project = newProject("Hidden");
@@ -372,6 +379,7 @@ namespace timesheetslite.Tests
             Assert.True(bListed());
 
             app.login(hider);
+            Assert.False(bListed());
             project.Filtered = false;
             app.login(hider);
             Assert.True(bListed());
@@ -379,57 +387,22 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
-        public void AChangedPasswordReplacesTheOldOneOnceSaved()
+        public void AChangedPasswordReplacesTheOldOneOnceSavedAndIsStoredEncrypted()
         {
-            Employee employee = newEmployee("Password", "old_1");
+            Employee employee = new Employee("Sheet", "Password", "SH", 2, "old_1", 37.5f, false);
+            employee.add();
             // dlgChangePassword: the old password is checked, then the new one set and saved.
             Assert.True(employee.passwordsMatch("old_1"));
             employee.setPassword("new_2");
             employee.save();
 
             Employee reloaded = new Employee(employee.ID);
+            Assert.Equal("Password", reloaded.LastName);
+            Assert.Equal(2, reloaded.SecurityLevel);
+            Assert.Equal(37.5, reloaded.TimeRequirement);
             Assert.True(reloaded.passwordsMatch("new_2"));
             Assert.False(reloaded.passwordsMatch("old_1"));
-        }
-
-        [Fact]
-        public void OptionsSavedComeBackAfterAReloadAndMoveTheWeek()
-        {
-            DayOfWeek dayBefore = settings.FirstDayOfWeek;
-            bool bTipsBefore = settings.DisplayTipsAtStartup;
-            try
-            {
-                settings.FirstDayOfWeek = DayOfWeek.Sunday;
-                settings.DisplayTipsAtStartup = !bTipsBefore;
-                settings.save();
-                settings.FirstDayOfWeek = DayOfWeek.Monday;
-                settings.DisplayTipsAtStartup = bTipsBefore;
-                settings.loadAll();
-
-                Assert.Equal(DayOfWeek.Sunday, settings.FirstDayOfWeek);
-                Assert.Equal(!bTipsBefore, settings.DisplayTipsAtStartup);
-                Assert.Equal(new DateTime(2024, 5, 12), Program.startOfWeek(new DateTime(2024, 5, 15, 14, 0, 0)));
-                Assert.Equal(new DateTime(2024, 5, 18), Program.endOfWeek(new DateTime(2024, 5, 15)));
-            }
-            finally
-            {
-                settings.FirstDayOfWeek = dayBefore;
-                settings.DisplayTipsAtStartup = bTipsBefore;
-                settings.save();
-            }
-        }
-
-        [Fact]
-        public void TurningAutoLoginOffLeavesNobodyToLogInAtStart()
-        {
-            Employee administrator = newEmployee("AutoOff", "secret", 4);
-            // What frmMain does after Options with auto-login on, then off.
-            administrator.setAutoLogin();
-            administrator.clearAutoLogin();
-            Employee none = new Employee();
-            none.getAutoLogin();
-            Assert.Equal(0, none.ID);
-            Assert.Equal("0", Program.sReadIniValue("Auto Login", "Auto Login"));
+            Assert.DoesNotContain("new_2", reloaded.EncryptedPassword);
         }
     }
 }

@@ -10,17 +10,17 @@ using System.Globalization;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { Default, True, False }
+    public enum DefaultBoolean { Default, False }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum WordWrap { Default, Wrap }
 
     /// <summary>A float point, used for report control locations.</summary>
     public struct PointFloat
     {
         public PointFloat(float x, float y) { X = x; Y = y; }
-        public float X { get; set; }
-        public float Y { get; set; }
+        internal float X { get; private set; }
+        internal float Y { get; private set; }
     }
 
     public class AppearanceOptions
@@ -28,7 +28,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
     }
 
     public class TextOptions
@@ -38,14 +37,15 @@ namespace DevExpress.Utils
         public WordWrap WordWrap { get; set; }
     }
 
-    /// <summary>Appearance settings of a control. <see cref="Changed"/> lets the owning control apply them.</summary>
+    /// <summary>Appearance settings of a control. Once bound to its control, the font and colours set
+    /// explicitly are applied to it.</summary>
     public class AppearanceObject
     {
         private Font _font;
         private Color _foreColor = Color.Empty, _backColor = Color.Empty;
-        public event EventHandler Changed;
+        private System.Windows.Forms.Control _owner;
 
-        public AppearanceObject() { Options = new AppearanceOptions(); TextOptions = new TextOptions(); }
+        internal AppearanceObject() { Options = new AppearanceOptions(); TextOptions = new TextOptions(); }
         public AppearanceOptions Options { get; private set; }
         public TextOptions TextOptions { get; private set; }
         public Font Font { get { return _font ?? Control_DefaultFont; } set { _font = value; OnChanged(); } }
@@ -53,10 +53,6 @@ namespace DevExpress.Utils
         public Color BackColor { get { return _backColor; } set { _backColor = value; OnChanged(); } }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
-        /// <summary>True when a font was set explicitly.</summary>
-        public bool HasFont { get { return _font != null; } }
-        /// <summary>True when a fore colour was set explicitly.</summary>
-        public bool HasForeColor { get { return !_foreColor.IsEmpty; } }
 
         public StringFormat GetStringFormat()
         {
@@ -70,7 +66,16 @@ namespace DevExpress.Utils
         }
 
         private static Font Control_DefaultFont { get { return System.Windows.Forms.Control.DefaultFont; } }
-        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+        /// <summary>From now on, applies the explicitly set font and colours to the control.</summary>
+        internal void Bind(System.Windows.Forms.Control owner) { _owner = owner; }
+
+        private void OnChanged()
+        {
+            if (_owner == null) return;
+            if (_font != null) _owner.Font = _font;
+            if (!_foreColor.IsEmpty) _owner.ForeColor = _foreColor;
+            if (!_backColor.IsEmpty) _owner.BackColor = _backColor;
+        }
     }
 
     /// <summary>Images stored by the designer for an <see cref="ImageCollection"/>.
@@ -78,8 +83,8 @@ namespace DevExpress.Utils
     [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer
     {
-        public ImageCollectionStreamer(IEnumerable<Image> images) { Images = new List<Image>(images); }
-        public List<Image> Images { get; private set; }
+        internal ImageCollectionStreamer(List<Image> images) { Images = images; }
+        internal List<Image> Images { get; private set; }
     }
 
     public class ImageCollectionStreamerConverter : TypeConverter
@@ -94,9 +99,9 @@ namespace DevExpress.Utils
             string s = value as string;
             if (s == null) return base.ConvertFrom(context, culture, value);
             string[] parts = s.Split(',');
-            int count = int.Parse(parts[0].Trim(), CultureInfo.InvariantCulture);
-            int width = parts.Length > 1 ? int.Parse(parts[1].Trim(), CultureInfo.InvariantCulture) : 32;
-            int height = parts.Length > 2 ? int.Parse(parts[2].Trim(), CultureInfo.InvariantCulture) : width;
+            int count = int.Parse(parts[0], CultureInfo.InvariantCulture);
+            int width = int.Parse(parts[1], CultureInfo.InvariantCulture);
+            int height = int.Parse(parts[2], CultureInfo.InvariantCulture);
             List<Image> images = new List<Image>();
             for (int i = 0; i < count; i++) images.Add(new Bitmap(width, height));
             return new ImageCollectionStreamer(images);
@@ -109,8 +114,6 @@ namespace DevExpress.Utils
         private readonly List<Image> _images = new List<Image>();
         private readonly Dictionary<int, string> _keys = new Dictionary<int, string>();
 
-        public int Count { get { return _images.Count; } }
-        public Image this[int index] { get { return _images[index]; } }
         public Image this[string key]
         {
             get
@@ -121,19 +124,22 @@ namespace DevExpress.Utils
             }
         }
         public void SetKeyName(int index, string key) { _keys[index] = key; }
-        public void Add(Image image) { _images.Add(image); }
-        public void Clear() { _images.Clear(); }
+        internal void Add(Image image) { _images.Add(image); }
+        internal void Clear() { _images.Clear(); }
     }
 
     /// <summary>A component holding a list of keyed images.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection() { Images = new ImageCollectionImages(); }
-        public ImageCollection(IContainer container) : this() { if (container != null) container.Add(this); }
+        public ImageCollection(IContainer container)
+        {
+            Images = new ImageCollectionImages();
+            if (container != null) container.Add(this);
+        }
         public ImageCollectionImages Images { get; private set; }
+        /// <summary>Replaces the images with those the designer stored (set only).</summary>
         public ImageCollectionStreamer ImageStream
         {
-            get { return null; }
             set
             {
                 Images.Clear();
@@ -150,33 +156,35 @@ namespace DevExpress.Utils.Drawing
     /// <summary>Base of drawn cell information: the bounds it occupies.</summary>
     public class GraphicsInfoArgs
     {
-        public Rectangle Bounds { get; set; }
+        public Rectangle Bounds { get; internal set; }
     }
 }
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Style3D }
 
     /// <summary>Look-and-feel settings; the skin name is kept so that it reads back.</summary>
     public class UserLookAndFeel
     {
-        private string _skinName;
-        public string SkinName { get { return _skinName; } set { _skinName = value; } }
+        public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
         public LookAndFeelStyle Style { get; set; }
         /// <summary>The skin in use: the one set, else the first registered skin.</summary>
         public string ActiveSkinName
         {
-            get { return string.IsNullOrEmpty(_skinName) ? DevExpress.Skins.SkinManager.Default.Skins[0].SkinName : _skinName; }
+            get { return string.IsNullOrEmpty(SkinName) ? DevExpress.Skins.SkinManager.Default.Skins[0].SkinName : SkinName; }
         }
     }
 
     /// <summary>The application-wide look and feel.</summary>
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { LookAndFeel = new UserLookAndFeel(); }
-        public DefaultLookAndFeel(IContainer container) : this() { if (container != null) container.Add(this); }
+        public DefaultLookAndFeel(IContainer container)
+        {
+            LookAndFeel = new UserLookAndFeel();
+            if (container != null) container.Add(this);
+        }
         public UserLookAndFeel LookAndFeel { get; private set; }
     }
 }
@@ -185,7 +193,7 @@ namespace DevExpress.Skins
 {
     public class SkinContainer
     {
-        public SkinContainer(string name) { SkinName = name; }
+        internal SkinContainer(string name) { SkinName = name; }
         public string SkinName { get; private set; }
     }
 

@@ -11,7 +11,6 @@ namespace Nini.Config
     /// <summary>One section of a configuration source.</summary>
     public interface IConfig
     {
-        string Name { get; }
         bool Contains(string key);
         string GetString(string key);
         void Set(string key, object value);
@@ -23,7 +22,7 @@ namespace Nini.Config
         private readonly List<string> _lKeys = new List<string>();
         private readonly Dictionary<string, string> _dValues = new Dictionary<string, string>(StringComparer.Ordinal);
 
-        public IniConfig(string name)
+        internal IniConfig(string name)
         {
             Name = name;
         }
@@ -139,10 +138,6 @@ namespace Nini.Config
         /// <summary>Writes back to the file this source was loaded from or last saved to.</summary>
         public void Save()
         {
-            if (_sPath == null)
-            {
-                throw new InvalidOperationException("The source has no file path; use Save(path).");
-            }
             Save(_sPath);
         }
 

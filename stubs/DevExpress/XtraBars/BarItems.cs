@@ -1,7 +1,6 @@
 // Stand-in for DevExpress XtraBars (bar items, links, click events), written from the program's calls in frmMain.
-// Each link of an item shows as its own ToolStripItem; Caption, Enabled and ImageIndex changes reach every one of them.
+// Each link of an item shows as its own ToolStripItem; Caption and Enabled changes reach every one of them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -10,16 +9,15 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarLinkUserDefines { None, PaintStyle }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarLinkUserDefines { PaintStyle }
+    public enum BarItemPaintStyle { CaptionInMenu }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        internal ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
 
     /// <summary>A menu command; shown as one ToolStripMenuItem per link.</summary>
@@ -27,22 +25,16 @@ namespace DevExpress.XtraBars
     {
         private string _sCaption = "";
         private bool _bEnabled = true;
-        private int _iImageIndex = -1;
         internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
-
-        protected BarItem() { }
-        protected BarItem(BarManager manager, string caption)
-        {
-            Caption = caption;
-            if (manager != null) manager.Items.Add(this);
-        }
 
         public event ItemClickEventHandler ItemClick;
 
-        public BarManager Manager { get; internal set; }
+        internal BarManager Manager { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
+        /// <summary>Index in BarManager.Images of the image shown next to the caption (-1: none).</summary>
+        public int ImageIndex { get; set; } = -1;
         public int ImageIndexDisabled { get; set; }
 
         public string Caption
@@ -57,32 +49,21 @@ namespace DevExpress.XtraBars
             set { _bEnabled = value; foreach (ToolStripItem t in Views) t.Enabled = value; }
         }
 
-        public int ImageIndex
-        {
-            get { return _iImageIndex; }
-            set { _iImageIndex = value; RefreshImage(); }
-        }
-
-        internal void RefreshImage()
-        {
-            foreach (ToolStripItem t in Views) t.Image = GetImage();
-        }
-
         private Image GetImage()
         {
             ImageList il = Manager == null ? null : Manager.Images;
-            return il != null && _iImageIndex >= 0 && _iImageIndex < il.Images.Count ? il.Images[_iImageIndex] : null;
+            return il != null && ImageIndex >= 0 && ImageIndex < il.Images.Count ? il.Images[ImageIndex] : null;
         }
 
         /// <summary>Makes the ToolStripItem that shows this item for one link.</summary>
-        internal virtual ToolStripItem CreateView(BarItemLink link)
+        internal virtual ToolStripItem CreateView(LinkPersistInfo link)
         {
             ToolStripItem t = NewView();
             t.Text = _sCaption;
             t.Enabled = _bEnabled;
             t.Image = GetImage();
             t.Tag = link;
-            t.Click += delegate { OnItemClick(link); };
+            t.Click += delegate { if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this)); };
             Views.Add(t);
             return t;
         }
@@ -90,17 +71,18 @@ namespace DevExpress.XtraBars
         internal virtual ToolStripItem NewView() { return new ToolStripMenuItem(); }
 
         internal virtual void Detach(ToolStripItem t) { Views.Remove(t); }
-
-        protected virtual void OnItemClick(BarItemLink link)
-        {
-            if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this, link));
-        }
     }
 
     public class BarButtonItem : BarItem
     {
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) : base(manager, caption) { }
+
+        /// <summary>An item made at run time, registered with the manager.</summary>
+        public BarButtonItem(BarManager manager, string caption)
+        {
+            Caption = caption;
+            manager.Items.Add(this);
+        }
     }
 
     public class BarListItem : BarItem
@@ -128,7 +110,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; private set; }
         public LinkPersistInfoCollection LinksPersistInfo { get; private set; }
 
-        internal override ToolStripItem CreateView(BarItemLink link)
+        internal override ToolStripItem CreateView(LinkPersistInfo link)
         {
             ToolStripMenuItem mi = (ToolStripMenuItem)base.CreateView(link);
             mi.DropDownOpening += delegate { if (Popup != null) Popup(this, EventArgs.Empty); };
@@ -143,58 +125,26 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>One place where an item is shown; a separator precedes it when BeginGroup is set.</summary>
-    public class BarItemLink
-    {
-        private readonly BarItemLinkCollection _owner;
-        private bool _bBeginGroup, _bVisible;
-
-        internal BarItemLink(BarItemLinkCollection owner, BarItem item, bool beginGroup, bool visible)
-        {
-            _owner = owner; Item = item; _bBeginGroup = beginGroup; _bVisible = visible;
-        }
-
-        public BarItem Item { get; private set; }
-        public bool BeginGroup { get { return _bBeginGroup; } set { _bBeginGroup = value; _owner.Refresh(); } }
-        public bool Visible { get { return _bVisible; } set { _bVisible = value; _owner.Refresh(); } }
-    }
-
     /// <summary>The links of a bar, submenu or popup menu; every change rebuilds the ToolStrip collections that show them.</summary>
-    public class BarItemLinkCollection : IEnumerable<BarItemLink>
+    public class BarItemLinkCollection
     {
-        private readonly List<BarItemLink> _links = new List<BarItemLink>();
+        private readonly List<LinkPersistInfo> _links = new List<LinkPersistInfo>();
         private readonly List<ToolStripItemCollection> _views = new List<ToolStripItemCollection>();
 
-        public int Count { get { return _links.Count; } }
-        public BarItemLink this[int index] { get { return _links[index]; } }
+        internal BarItemLinkCollection() { }
 
-        public BarItemLink Add(BarItem item) { return Add(item, false); }
-
-        public BarItemLink Add(BarItem item, bool beginGroup)
+        public void Add(BarItem item)
         {
-            BarItemLink link = new BarItemLink(this, item, beginGroup, true);
-            _links.Add(link);
+            _links.Add(new LinkPersistInfo(item));
             Refresh();
-            return link;
         }
-
-        public void Remove(BarItemLink link) { if (_links.Remove(link)) Refresh(); }
 
         public void Clear() { _links.Clear(); Refresh(); }
 
-        public IEnumerator<BarItemLink> GetEnumerator() { return _links.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-
         internal void AddRange(LinkPersistInfo[] infos)
         {
-            foreach (LinkPersistInfo info in infos)
-                _links.Add(new BarItemLink(this, info.Item, info.BeginGroup, info.Visible));
+            _links.AddRange(infos);
             Refresh();
-        }
-
-        internal void RemoveItem(BarItem item)
-        {
-            if (_links.RemoveAll(l => l.Item == item) > 0) Refresh();
         }
 
         internal void AddView(ToolStripItemCollection view) { _views.Add(view); Fill(view); }
@@ -205,13 +155,13 @@ namespace DevExpress.XtraBars
             Empty(view);
         }
 
-        internal void Refresh() { foreach (ToolStripItemCollection view in _views) Fill(view); }
+        private void Refresh() { foreach (ToolStripItemCollection view in _views) Fill(view); }
 
         private static void Empty(ToolStripItemCollection view)
         {
             foreach (ToolStripItem t in view)
             {
-                BarItemLink link = t.Tag as BarItemLink;
+                LinkPersistInfo link = t.Tag as LinkPersistInfo;
                 if (link != null) link.Item.Detach(t);
             }
             view.Clear();
@@ -220,7 +170,7 @@ namespace DevExpress.XtraBars
         private void Fill(ToolStripItemCollection view)
         {
             Empty(view);
-            foreach (BarItemLink link in _links)
+            foreach (LinkPersistInfo link in _links)
             {
                 if (!link.Visible || link.Item == null) continue;
                 if (link.BeginGroup && view.Count > 0) view.Add(new ToolStripSeparator());
@@ -239,6 +189,7 @@ namespace DevExpress.XtraBars
         public void AddRange(LinkPersistInfo[] infos) { _links.AddRange(infos); }
     }
 
+    /// <summary>One place where an item is shown; a separator precedes it when BeginGroup is set.</summary>
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
@@ -250,12 +201,12 @@ namespace DevExpress.XtraBars
             Item = item; BeginGroup = beginGroup; Visible = visible;
         }
 
-        public BarItem Item { get; private set; }
-        public bool BeginGroup { get; private set; }
-        public bool Visible { get; private set; }
+        internal BarItem Item { get; private set; }
+        internal bool BeginGroup { get; private set; }
+        internal bool Visible { get; private set; }
     }
 
-    /// <summary>The items registered with a BarManager; removing one also removes its links.</summary>
+    /// <summary>The items registered with a BarManager; an item shows the manager's images.</summary>
     public class BarItemCollection : Collection<BarItem>
     {
         private readonly BarManager _manager;
@@ -265,23 +216,8 @@ namespace DevExpress.XtraBars
 
         protected override void InsertItem(int index, BarItem item)
         {
-            if (Contains(item)) return;
             item.Manager = _manager;
             base.InsertItem(index, item);
-            item.RefreshImage();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            BarItem item = this[index];
-            base.RemoveItem(index);
-            _manager.Unlink(item);
-            item.Manager = null;
-        }
-
-        protected override void ClearItems()
-        {
-            while (Count > 0) RemoveItem(Count - 1);
         }
     }
 }

@@ -9,79 +9,40 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarDockStyle { Top }
 
-    /// <summary>Owns the items and bars of a form and builds the form's MenuStrip from the main-menu bar.</summary>
+    /// <summary>Owns the items and bars of a form and builds the form's MenuStrip from the main-menu bar
+    /// when the designer's initialisation ends.</summary>
     public class BarManager : Component, ISupportInitialize
     {
-        private Control _form;
-        private Bar _mainMenu, _shownBar;
-        private ImageList _images;
         private MenuStrip _menu;
-        private bool _bInitializing;
-        internal readonly List<PopupMenu> Popups = new List<PopupMenu>();
 
-        public BarManager()
+        public BarManager(IContainer container)
         {
             Bars = new List<Bar>();
             Items = new BarItemCollection(this);
             DockControls = new List<BarDockControl>();
+            if (container != null) container.Add(this);
         }
-        public BarManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public List<Bar> Bars { get; private set; }
         public BarItemCollection Items { get; private set; }
         public List<BarDockControl> DockControls { get; private set; }
         public BarAndDockingController Controller { get; set; }
         public int MaxItemId { get; set; }
+        public ImageList Images { get; set; }
+        public Bar MainMenu { get; set; }
+        public Control Form { get; set; }
 
-        public ImageList Images
+        public void BeginInit() { }
+
+        /// <summary>Shows the main-menu bar as a MenuStrip in the top dock control (or at the top of the form);
+        /// later link changes update it in place.</summary>
+        public void EndInit()
         {
-            get { return _images; }
-            set { _images = value; foreach (BarItem item in Items) item.RefreshImage(); }
-        }
-
-        public Bar MainMenu
-        {
-            get { return _mainMenu; }
-            set
-            {
-                _mainMenu = value;
-                if (_menu != null && value != null && value != _shownBar)
-                {
-                    _shownBar.ItemLinks.RemoveView(_menu.Items);
-                    _shownBar = value;
-                    value.ItemLinks.AddView(_menu.Items);
-                }
-                TryBuild();
-            }
-        }
-
-        public Control Form
-        {
-            get { return _form; }
-            set
-            {
-                if (_form != null) _form.HandleCreated -= Form_HandleCreated;
-                _form = value;
-                if (_form != null) _form.HandleCreated += Form_HandleCreated;
-                TryBuild();
-            }
-        }
-
-        public void BeginInit() { _bInitializing = true; }
-        public void EndInit() { _bInitializing = false; TryBuild(); }
-
-        private void Form_HandleCreated(object sender, EventArgs e) { TryBuild(); }
-
-        /// <summary>Creates the MenuStrip once the form and a bar are known; later link changes update it in place.</summary>
-        private void TryBuild()
-        {
-            if (_bInitializing || _form == null || _menu != null) return;
-            _shownBar = _mainMenu ?? (Bars.Count > 0 ? Bars[0] : null);
-            if (_shownBar == null) return;
+            if (Form == null || MainMenu == null || _menu != null) return;
             _menu = new MenuStrip();
-            _shownBar.ItemLinks.AddView(_menu.Items);
+            MainMenu.ItemLinks.AddView(_menu.Items);
             BarDockControl top = DockControls.Find(d => d.Dock == DockStyle.Top);
             if (top != null)
             {
@@ -92,22 +53,10 @@ namespace DevExpress.XtraBars
             else
             {
                 _menu.Dock = DockStyle.Top;
-                _form.Controls.Add(_menu);
+                Form.Controls.Add(_menu);
             }
-            System.Windows.Forms.Form frm = _form as System.Windows.Forms.Form;
+            System.Windows.Forms.Form frm = Form as System.Windows.Forms.Form;
             if (frm != null) frm.MainMenuStrip = _menu;
-        }
-
-        /// <summary>Drops every link to an item removed from Items.</summary>
-        internal void Unlink(BarItem item)
-        {
-            foreach (Bar bar in Bars) bar.ItemLinks.RemoveItem(item);
-            foreach (PopupMenu popup in Popups) popup.ItemLinks.RemoveItem(item);
-            foreach (BarItem other in Items)
-            {
-                BarSubItem sub = other as BarSubItem;
-                if (sub != null) sub.ItemLinks.RemoveItem(item);
-            }
         }
     }
 
@@ -131,7 +80,7 @@ namespace DevExpress.XtraBars
             OptionsBar = new BarOptions();
         }
 
-        public BarItemLinkCollection ItemLinks { get; private set; }
+        internal BarItemLinkCollection ItemLinks { get; private set; }
         public LinkPersistInfoCollection LinksPersistInfo { get; private set; }
         public BarOptions OptionsBar { get; private set; }
         public string BarName { get; set; }
@@ -154,8 +103,12 @@ namespace DevExpress.XtraBars
 
     public class BarAndDockingController : Component, ISupportInitialize
     {
-        public BarAndDockingController() { LookAndFeel = new UserLookAndFeel(); PropertiesBar = new BarControllerProperties(); }
-        public BarAndDockingController(IContainer container) : this() { if (container != null) container.Add(this); }
+        public BarAndDockingController(IContainer container)
+        {
+            LookAndFeel = new UserLookAndFeel();
+            PropertiesBar = new BarControllerProperties();
+            if (container != null) container.Add(this);
+        }
 
         public UserLookAndFeel LookAndFeel { get; private set; }
         public BarControllerProperties PropertiesBar { get; private set; }
@@ -168,30 +121,18 @@ namespace DevExpress.XtraBars
     /// <summary>A context menu built from its links when first shown and kept up to date afterwards.</summary>
     public class PopupMenu : Component, ISupportInitialize
     {
-        private BarManager _manager;
+        private readonly BarItemLinkCollection _itemLinks = new BarItemLinkCollection();
         private ContextMenuStrip _strip;
 
-        public PopupMenu()
+        public PopupMenu(IContainer container)
         {
-            ItemLinks = new BarItemLinkCollection();
-            LinksPersistInfo = new LinkPersistInfoCollection(ItemLinks);
+            LinksPersistInfo = new LinkPersistInfoCollection(_itemLinks);
+            if (container != null) container.Add(this);
         }
-        public PopupMenu(IContainer container) : this() { if (container != null) container.Add(this); }
 
-        public BarItemLinkCollection ItemLinks { get; private set; }
         public LinkPersistInfoCollection LinksPersistInfo { get; private set; }
         public string Name { get; set; }
-
-        public BarManager Manager
-        {
-            get { return _manager; }
-            set
-            {
-                if (_manager != null) _manager.Popups.Remove(this);
-                _manager = value;
-                if (_manager != null) _manager.Popups.Add(this);
-            }
-        }
+        public BarManager Manager { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -202,7 +143,7 @@ namespace DevExpress.XtraBars
             if (_strip == null)
             {
                 _strip = new ContextMenuStrip();
-                ItemLinks.AddView(_strip.Items);
+                _itemLinks.AddView(_strip.Items);
             }
             _strip.Show(screenPoint);
         }

@@ -8,7 +8,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter }
+    public enum ImageLocation { MiddleCenter, MiddleLeft, MiddleRight, TopCenter }
     public enum LabelAutoSizeMode { Default, None }
 
     /// <summary>A form with stored appearance and skin settings. It must not get properties named after the
@@ -63,7 +63,6 @@ namespace DevExpress.XtraEditors
     public class StyleController : Component, ISupportInitialize
     {
         private readonly UserLookAndFeel _lookAndFeel = new UserLookAndFeel();
-        public StyleController() { }
         public StyleController(IContainer container) { if (container != null) container.Add(this); }
         public UserLookAndFeel LookAndFeel { get { return _lookAndFeel; } }
         public void BeginInit() { }
@@ -86,6 +85,7 @@ namespace DevExpress.XtraEditors
     }
 }
 
+// The program only imports these namespaces.
 namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraTreeList { internal static class NamespacePlaceholder { } }

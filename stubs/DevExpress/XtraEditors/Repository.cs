@@ -13,16 +13,15 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Combo }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { Default, NoBorder }
+    public enum ButtonPredefines { Combo }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum BorderStyles { NoBorder }
 
-    /// <summary>A button of a button editor (drop-down arrow and the like); Windows Forms draws its own.</summary>
+    /// <summary>A button of a button editor (drop-down arrow and the like); Windows Forms draws its own, so it holds nothing.</summary>
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Glyph) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -32,22 +31,22 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
+    /// <summary>The program's OpenLink handlers read nothing from it.</summary>
     public class OpenLinkEventArgs : EventArgs
     {
-        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
-        public object EditValue { get; private set; }
+        internal OpenLinkEventArgs() { }
     }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
-    public enum AutoCompleteType { None, Default, Strong, Optimistic }
+    // Only the values dlgChangePassword's resources hold.
+    public enum MaskType { None }
+    public enum AutoCompleteType { Default }
 
     /// <summary>Input-mask settings; stored only (the program sets no mask that changes input).</summary>
     public class MaskProperties
     {
-        public MaskProperties() { AutoComplete = AutoCompleteType.Default; PlaceHolder = '_'; SaveLiteral = true; ShowPlaceHolders = true; EditMask = ""; }
         public AutoCompleteType AutoComplete { get; set; }
         public bool BeepOnError { get; set; }
         public string EditMask { get; set; }
@@ -62,7 +61,8 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>Settings of an editor. An explicitly set Appearance.Font becomes the control's font.</summary>
+    /// <summary>Settings of an editor. An explicitly set Appearance font or colour (e.g. a link's
+    /// Transparent background) becomes the control's.</summary>
     public class RepositoryItem : ISupportInitialize
     {
         internal readonly Control Owner;
@@ -71,17 +71,12 @@ namespace DevExpress.XtraEditors.Repository
         internal RepositoryItem(Control owner)
         {
             Owner = owner;
-            _appearance.Changed += delegate { OnAppearanceChanged(); };
+            _appearance.Bind(owner);
         }
 
         public AppearanceObject Appearance { get { return _appearance; } }
         public void BeginInit() { }
         public void EndInit() { }
-
-        internal virtual void OnAppearanceChanged()
-        {
-            if (_appearance.HasFont) Owner.Font = _appearance.Font;
-        }
     }
 
     /// <summary>Settings of an editor with buttons (combo, date, colour).</summary>
@@ -148,7 +143,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public int Count { get { return _owner.Items.Count; } }
         public object this[int index] { get { return _owner.Items[index]; } }
-        public int IndexOf(object item) { return _owner.Items.IndexOf(item); }
 
         public int Add(object item)
         {
@@ -196,17 +190,10 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit VistaTimeProperties { get { return _vistaTimeProperties; } }
     }
 
-    /// <summary>Settings of a link label; a background colour set here (e.g. Transparent) is applied too.</summary>
     public class RepositoryItemHyperLinkEdit : RepositoryItem
     {
         internal RepositoryItemHyperLinkEdit(Label owner) : base(owner) { }
         public BorderStyles BorderStyle { get; set; }
-
-        internal override void OnAppearanceChanged()
-        {
-            base.OnAppearanceChanged();
-            if (!Appearance.BackColor.IsEmpty) Owner.BackColor = Appearance.BackColor;
-        }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem

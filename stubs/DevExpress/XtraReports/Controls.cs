@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -33,10 +32,10 @@ namespace DevExpress.XtraReports.UI
         private readonly List<T> _items = new List<T>();
         private readonly Action<T> _onAdd;
 
-        public XRCollection() { }
+        internal XRCollection() { }
         internal XRCollection(Action<T> onAdd) { _onAdd = onAdd; }
 
-        public int Count { get { return _items.Count; } }
+        internal int Count { get { return _items.Count; } }
         public T this[int index] { get { return _items[index]; } }
 
         public void Add(T item)
@@ -105,13 +104,12 @@ namespace DevExpress.XtraReports.UI
             : this(propertyName, dataSource, dataMember, null) { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
-            PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString;
+            PropertyName = propertyName; DataMember = dataMember; FormatString = formatString;
         }
-        public string PropertyName { get; private set; }
-        public object DataSource { get; private set; }
-        public string DataMember { get; private set; }
+        internal string PropertyName { get; private set; }
+        internal string DataMember { get; private set; }
         /// <summary>A String.Format pattern such as "{0:#0.00}".</summary>
-        public string FormatString { get; private set; }
+        internal string FormatString { get; private set; }
     }
 
     /// <summary>Makes a label print an aggregate of its bound column (Sum by default) over the Running range.</summary>
@@ -154,7 +152,7 @@ namespace DevExpress.XtraReports.UI
     {
         private TextAlignment? _textAlignment;
 
-        public XRControl()
+        protected XRControl()
         {
             Text = "";
             Visible = true;
@@ -181,17 +179,6 @@ namespace DevExpress.XtraReports.UI
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; }
         public XRStyleFlags StylePriority { get; private set; }
-
-        /// <summary>Raised each time the visible control is about to print; e.Cancel skips this printing.</summary>
-        public event PrintEventHandler BeforePrint;
-
-        /// <summary>Raises BeforePrint; false when a handler cancelled the printing.</summary>
-        internal bool RaiseBeforePrint()
-        {
-            PrintEventArgs e = new PrintEventArgs();
-            if (BeforePrint != null) BeforePrint(this, e);
-            return !e.Cancel;
-        }
     }
 
     public class XRLabel : XRControl

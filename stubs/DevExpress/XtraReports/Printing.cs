@@ -1,27 +1,19 @@
 // Plain stand-in for the DevExpress report engine (DevExpress.XtraPrinting part), written from the program's calls:
 // padding, alignment and border values, and the built document as pages of plain text lines.
-// Also gives the namespaces DevExpress.XtraReports, .UserDesigner, DevExpress.XtraPrinting.Drawing and
+// Also gives the namespaces DevExpress.XtraReports.UserDesigner, DevExpress.XtraPrinting.Drawing and
 // DevExpress.Playback, which the program imports without using any type from them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 
 namespace DevExpress.XtraPrinting
 {
-    /// <summary>Inner spacing of a report control (left, right, top, bottom at the given dpi).</summary>
+    /// <summary>Inner spacing of a report control (left, right, top, bottom at the given dpi). The text
+    /// document has no spacing to apply, so it keeps nothing.</summary>
     public struct PaddingInfo
     {
-        public PaddingInfo(int left, int right, int top, int bottom, float dpi)
-        {
-            Left = left; Right = right; Top = top; Bottom = bottom; Dpi = dpi;
-        }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
-        public float Dpi { get; set; }
+        public PaddingInfo(int left, int right, int top, int bottom, float dpi) { }
     }
 
     /// <summary>Text alignment inside a report control; the values can be combined.</summary>
@@ -30,12 +22,12 @@ namespace DevExpress.XtraPrinting
     {
         TopLeft = 1, TopCenter = 2, TopRight = 4,
         MiddleLeft = 16, MiddleCenter = 32, MiddleRight = 64,
-        BottomLeft = 256, BottomCenter = 512, BottomRight = 1024
+        BottomLeft = 256, BottomCenter = 512
     }
 
     /// <summary>Which borders of a report control are drawn.</summary>
     [Flags]
-    public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
+    public enum BorderSide { Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
 
     /// <summary>One page of a built report: its text lines (margin bands included).</summary>
     public class Page
@@ -45,7 +37,6 @@ namespace DevExpress.XtraPrinting
         internal Page() { }
         internal void AddLines(IEnumerable<string> lines) { _lines.AddRange(lines); }
 
-        public IList<string> Lines { get { return new ReadOnlyCollection<string>(_lines); } }
         /// <summary>The page's lines joined with new lines.</summary>
         public string Text { get { return string.Join(Environment.NewLine, _lines); } }
     }
@@ -56,7 +47,7 @@ namespace DevExpress.XtraPrinting
         private readonly List<Page> _pages = new List<Page>();
 
         public int Count { get { return _pages.Count; } }
-        public Page this[int index] { get { return _pages[index]; } }
+        internal Page this[int index] { get { return _pages[index]; } }
 
         /// <summary>Appends pages (e.g. another report's <c>Pages</c>) after the existing ones.</summary>
         public void AddRange(ICollection pages) { _pages.AddRange(pages.Cast<Page>().ToList()); }
@@ -78,6 +69,5 @@ namespace DevExpress.XtraPrinting
 }
 
 namespace DevExpress.XtraPrinting.Drawing { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraReports { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraReports.UserDesigner { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Playback { internal static class NamespacePlaceholder { } }

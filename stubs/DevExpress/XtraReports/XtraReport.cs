@@ -67,7 +67,7 @@ namespace DevExpress.XtraReports.UI
         public void EndInit() { }
 
         /// <summary>The whole document as text: each page under a "--- Page n of m ---" line.</summary>
-        public string DocumentText
+        private string DocumentText
         {
             get
             {
@@ -181,7 +181,7 @@ namespace DevExpress.XtraReports.UI
                 SortedDictionary<int, List<List<Segment>>> byHeight = new SortedDictionary<int, List<List<Segment>>>();
                 foreach (XRControl control in band.Controls)
                 {
-                    if (!prints(control)) continue;
+                    if (!control.Visible) continue;
                     int iY = (int)Math.Round(control.LocationFloat.Y);
                     if (!byHeight.ContainsKey(iY)) byHeight[iY] = new List<List<Segment>>();
                     List<List<Segment>> group = byHeight[iY];
@@ -203,8 +203,8 @@ namespace DevExpress.XtraReports.UI
             List<List<Segment>> lines = new List<List<Segment>>();
             foreach (XRTableRow row in table.Rows)
             {
-                if (!prints(row)) continue;
-                List<XRTableCell> cells = row.Cells.Where(prints).ToList();
+                if (!row.Visible) continue;
+                List<XRTableCell> cells = row.Cells.Where(c => c.Visible).ToList();
                 double dTotal = cells.Sum(c => c.Weight);
                 float fX = table.LocationFloat.X;
                 List<Segment> line = new List<Segment>();
@@ -217,12 +217,6 @@ namespace DevExpress.XtraReports.UI
                 lines.Add(line);
             }
             return lines;
-        }
-
-        /// <summary>True when the control is visible and its BeforePrint neither cancels nor hides it.</summary>
-        private static bool prints(XRControl control)
-        {
-            return control.Visible && control.RaiseBeforePrint() && control.Visible;
         }
 
         private string textOf(XRControl control)
@@ -293,7 +287,7 @@ namespace DevExpress.XtraReports.UI
                 string sText = segment.Text.Replace("\r", "").Replace('\n', ' ');
                 if (sText.Length == 0) continue;
                 int iPad = Math.Max(0, (int)Math.Round(segment.Width / UnitsPerChar) - sText.Length);
-                const TextAlignment right = TextAlignment.TopRight | TextAlignment.MiddleRight | TextAlignment.BottomRight;
+                const TextAlignment right = TextAlignment.TopRight | TextAlignment.MiddleRight;
                 const TextAlignment center = TextAlignment.TopCenter | TextAlignment.MiddleCenter | TextAlignment.BottomCenter;
                 int iStart = (int)Math.Round(segment.X / UnitsPerChar)
                     + ((segment.Align & right) != 0 ? iPad : (segment.Align & center) != 0 ? iPad / 2 : 0);

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.Calendar
     /// <summary>A day cell of the month grid: its date and bounds.</summary>
     public class DayNumberCellInfo : GraphicsInfoArgs
     {
-        public DayNumberCellInfo(DateTime date) { Date = date; }
+        internal DayNumberCellInfo(DateTime date) { Date = date; }
         public DateTime Date { get; internal set; }
     }
 
@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors.Calendar
     /// <summary>What lies under a point of the calendar.</summary>
     public class CalendarHitInfo
     {
-        public CalendarHitInfo(CalendarHitInfoType infoType, object hitObject) { InfoType = infoType; HitObject = hitObject; }
+        internal CalendarHitInfo(CalendarHitInfoType infoType, object hitObject) { InfoType = infoType; HitObject = hitObject; }
         public CalendarHitInfoType InfoType { get; private set; }
         /// <summary>For <see cref="CalendarHitInfoType.Cell"/>, the cell object the control paints.</summary>
         public object HitObject { get; private set; }
@@ -30,7 +30,7 @@ namespace DevExpress.XtraEditors.Calendar
     /// <summary>Raised for each day cell after the control has drawn it, so a handler can draw over it.</summary>
     public class CustomDrawDayNumberCellEventArgs : EventArgs
     {
-        public CustomDrawDayNumberCellEventArgs(Graphics graphics, Rectangle bounds, DateTime date, bool selected, AppearanceObject style)
+        internal CustomDrawDayNumberCellEventArgs(Graphics graphics, Rectangle bounds, DateTime date, bool selected, AppearanceObject style)
         {
             Graphics = graphics; Bounds = bounds; Date = date; Selected = selected; Style = style;
         }
@@ -49,7 +49,7 @@ namespace DevExpress.XtraScheduler.Drawing
     /// <summary>A day cell of the date navigator; <see cref="HotTrack"/> draws it highlighted.</summary>
     public class DateNavigatorDayNumberCellInfo : DevExpress.XtraEditors.Calendar.DayNumberCellInfo
     {
-        public DateNavigatorDayNumberCellInfo(DateTime date) : base(date) { }
+        internal DateNavigatorDayNumberCellInfo(DateTime date) : base(date) { }
         public bool HotTrack { get; set; }
     }
 }

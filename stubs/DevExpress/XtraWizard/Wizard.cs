@@ -18,7 +18,7 @@ namespace DevExpress.XtraWizard
     /// <summary>A proposed move from PrevPage to Page; handlers may replace Page or set Cancel.</summary>
     public class WizardPageChangingEventArgs : CancelEventArgs
     {
-        public WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction)
+        internal WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction)
         {
             PrevPage = prevPage;
             Page = page;
@@ -33,7 +33,7 @@ namespace DevExpress.XtraWizard
     /// <summary>A page of a WizardControl: a container for the page's controls.</summary>
     public class BaseWizardPage : Panel
     {
-        public BaseWizardPage()
+        protected BaseWizardPage()
         {
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
@@ -48,7 +48,7 @@ namespace DevExpress.XtraWizard
         }
 
         /// <summary>Draws a block of text inside the page, word-wrapped.</summary>
-        protected void drawText(Graphics g, string sText, Rectangle rBounds, TextFormatFlags flags)
+        internal void drawText(Graphics g, string sText, Rectangle rBounds, TextFormatFlags flags)
         {
             TextRenderer.DrawText(g, sText ?? "", Font, rBounds, ForeColor, flags | TextFormatFlags.WordBreak);
         }
@@ -171,7 +171,7 @@ namespace DevExpress.XtraWizard
         public WizardPageCollection Pages { get; private set; }
 
         /// <summary>The page on show.</summary>
-        public BaseWizardPage SelectedPage { get; private set; }
+        internal BaseWizardPage SelectedPage { get; private set; }
 
         /// <summary>Drawn at the right of the header.</summary>
         public Image Image
