@@ -26,8 +26,8 @@ public class ListViewColumnSorter : System.Collections.IComparer
         ListViewItem listviewX = (ListViewItem)x;
         ListViewItem listviewY = (ListViewItem)y;
 
-        // Assumes every item has a subitem at SortColumn; a shorter item throws
-        // ArgumentOutOfRangeException here.
+        // Every item has a subitem at SortColumn: fillTimesListView moves the sort column onto the
+        // columns it rebuilds.
         compareResult = ObjectCompare.Compare(listviewX.SubItems[ColumnToSort].Text, listviewY.SubItems[ColumnToSort].Text);
 
         if (OrderOfSort == SortOrder.Ascending)

@@ -259,6 +259,7 @@ namespace timesheetslite
                 lvwTimes.BeginUpdate();
                 lvwTimes.Items.Clear();
                 
+                string sSortColumn = "";
                 if (lvwTimes.Columns.Count > 0)
                 {
                     // Saves the user's current widths and display order before the columns are
@@ -271,6 +272,7 @@ namespace timesheetslite
                         dictColumnWidths.Add(col.ImageKey, col.Width);
                         dictColumnOrder.Add(col.ImageKey, col.DisplayIndex);
                     }
+                    sSortColumn = lvwTimes.Columns[lvwColumnSorter.SortColumn].Name;
                 }
                 lvwTimes.Columns.Clear();
 
@@ -331,6 +333,9 @@ namespace timesheetslite
                 timesBillableColumn.Name = "billable";
                 timesBillableColumn.TextAlign = HorizontalAlignment.Right;
                 lvwTimes.Columns.Add(timesBillableColumn);
+                // The sort stays on the same column by name; one the rebuilt list lacks (the Date
+                // column in the day view) falls back to the first column.
+                lvwColumnSorter.SortColumn = Math.Max(0, lvwTimes.Columns.IndexOfKey(sSortColumn));
 
                 _timesheetTimes = new Classes.Times();
                 if (CalendarDays == 1)

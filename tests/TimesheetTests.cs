@@ -2,14 +2,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using timesheetslite.Classes;
 using Xunit;
 
 namespace timesheetslite.Tests
 {
     /// <summary>
-    /// The timesheet window's jobs (issue 4) through the model calls its handlers and dialogs make:
+    /// The timesheet window's jobs through the model calls its handlers and dialogs make:
     /// dlgLogin/dlgEnterPassword, logout, dlgTime and frmMain's add/edit/delete, clipboard, summary,
     /// timer, favourites, most-used and filter code, and dlgChangePassword. The saved options and
     /// the stored auto-login are tested in CoreTests. No dialog is shown.
@@ -403,6 +405,68 @@ namespace timesheetslite.Tests
             Assert.True(reloaded.passwordsMatch("new_2"));
             Assert.False(reloaded.passwordsMatch("old_1"));
             Assert.DoesNotContain("new_2", reloaded.EncryptedPassword);
+        }
+
+        private static object call(object target, string sMethod, params object[] args)
+        {
+            Type type = target.GetType();
+            while (type.GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        [Fact]
+        public void TheTimesheetKeepsItsSortColumnByNameWhenTheDateColumnComesAndGoes()
+        {
+            Employee employee = newEmployee("Sort");
+            employee.SecurityLevel = 4;
+            employee.save();
+            Project project = newProject("Sort");
+            DateTime datDay = new DateTime(2031, 3, 13);
+            newTime(employee, project, datDay.AddDays(-2), 2);
+            newTime(employee, project, datDay, 3);
+            newTime(employee, project, datDay, 0.5, true);
+            app.login(employee);
+            frmMain form = frmMain.Instance;
+            try
+            {
+                form.Show();
+                ListView lvwTimes = (ListView)form.Controls.Find("lvwTimes", true)[0];
+                Control dateCalendar = form.Controls.Find("dateCalendar", true)[0];
+                Func<string> sBillableOrder = () => string.Join(",", lvwTimes.Items.Cast<ListViewItem>().Select(i => i.SubItems[lvwTimes.Columns["billable"].Index].Text));
+
+                // A range of days has the Date column; its Billable Time header is clicked.
+                call(dateCalendar, "SelectRange", datDay.AddDays(-3), datDay, true);
+                call(form, "dateCalendar_Click", null, EventArgs.Empty);
+                Assert.True(lvwTimes.Columns.ContainsKey("date"));
+                call(form, "lvwTimes_ColumnClick", null, new ColumnClickEventArgs(lvwTimes.Columns["billable"].Index));
+                Assert.Equal(",2.00,3.00", sBillableOrder());
+
+                // One day has no Date column: the list is still sorted by Billable Time, also
+                // after a time is added there.
+                call(dateCalendar, "SelectRange", datDay, datDay, true);
+                call(form, "dateCalendar_Click", null, EventArgs.Empty);
+                Assert.Equal(",3.00", sBillableOrder());
+                newTime(employee, project, datDay, 1.25);
+                call(form, "fillTimesListView");
+                Assert.Equal(",1.25,3.00", sBillableOrder());
+
+                // Sorting by Date, then leaving the range, falls back to the first column.
+                call(dateCalendar, "SelectRange", datDay.AddDays(-3), datDay, true);
+                call(form, "dateCalendar_Click", null, EventArgs.Empty);
+                call(form, "lvwTimes_ColumnClick", null, new ColumnClickEventArgs(lvwTimes.Columns["date"].Index));
+                call(dateCalendar, "SelectRange", datDay, datDay, true);
+                call(form, "dateCalendar_Click", null, EventArgs.Empty);
+                Assert.Equal(3, lvwTimes.Items.Count);
+                Assert.Equal(0, ((ListViewColumnSorter)lvwTimes.ListViewItemSorter).SortColumn);
+            }
+            finally
+            {
+                form.Dispose();
+                app.logout();
+            }
         }
     }
 }

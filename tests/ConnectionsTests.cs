@@ -11,9 +11,9 @@ namespace timesheetslite.Tests
     /// so neither is tested here.
     /// </summary>
     [Collection(TestDatabase.Name)]
-    public class Issue7Tests
+    public class ConnectionsTests
     {
-        public Issue7Tests(TestDatabase database)
+        public ConnectionsTests(TestDatabase database)
         {
         }
 
