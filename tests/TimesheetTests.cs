@@ -409,12 +409,12 @@ namespace timesheetslite.Tests
 
         private static object call(object target, string sMethod, params object[] args)
         {
-            Type type = target.GetType();
-            while (type.GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            MethodInfo method = null;
+            for (Type type = target.GetType(); method == null; type = type.BaseType)
             {
-                type = type.BaseType;
+                method = type.GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic);
             }
-            return type.GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+            return method.Invoke(target, args);
         }
 
         [Fact]
