@@ -3,6 +3,7 @@ using System.Text;
 using System.Data.Common;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 
 namespace timesheetslite.Classes
@@ -211,6 +212,17 @@ namespace timesheetslite.Classes
 
                 } //End of foreach field
 
+                // Trims a trailing comma left when the last field produced no text; the comma is
+                // removed when it is the last character or followed only by a line break.
+                if (sReturnBuffer.EndsWith("," + Environment.NewLine))
+                {
+                    sReturnBuffer = sReturnBuffer.Substring(0, sReturnBuffer.Length - Environment.NewLine.Length);
+                }
+                if (sReturnBuffer.Substring(sReturnBuffer.Length - 1, 1) == ",")
+                {
+                    sReturnBuffer = sReturnBuffer.Substring(0, sReturnBuffer.Length - 1);            
+                }
+
                 switch (_sDataBaseType)
                 {
                     case "mysql":
@@ -219,13 +231,6 @@ namespace timesheetslite.Classes
                         sReturnBuffer = sReturnBuffer + "," + Environment.NewLine;
                         sReturnBuffer = sReturnBuffer + "PRIMARY KEY (" + app.getAccessPrimaryKeyName(sTableName) + ")" + Environment.NewLine;
                         break;
-                }
-
-                // Trims a trailing comma left when the last field produced no text; the comma is
-                // only removed if it is the very last character.
-                if (sReturnBuffer.Substring(sReturnBuffer.Length - 1, 1) == ",")
-                {
-                    sReturnBuffer = sReturnBuffer.Substring(0, sReturnBuffer.Length - 1);            
                 }
 
                 sReturnBuffer = sReturnBuffer + "); "  + Environment.NewLine;
@@ -309,9 +314,9 @@ namespace timesheetslite.Classes
                             }
                             catch
                             {
-                                // Values that cannot convert, such as DBNull, fall back to the
-                                // zero date literal.
-                                sValues = sValues + "'0000-00-00'";
+                                // Values that cannot convert, such as DBNull, fall back to NULL
+                                // for SQL Server and to the zero date literal otherwise.
+                                sValues = sValues + (_sDataBaseType == "sql server" ? "NULL" : "'0000-00-00'");
                             }
                         }
 
@@ -337,9 +342,9 @@ namespace timesheetslite.Classes
                             !app.fieldIsString(drf[iTypeColumn])
                             )
                         {
-                            // Numeric and other values are written unquoted using their ToString
-                            // form, which follows the current culture.
-                            sValues = sValues + dr[sFieldName].ToString();
+                            // Numeric and other values are written unquoted using their invariant
+                            // culture form; null values are written as NULL.
+                            sValues = sValues + (dr[sFieldName] is DBNull ? "NULL" : Convert.ToString(dr[sFieldName], CultureInfo.InvariantCulture));
                         }
 
                         //End of Fields
