@@ -120,7 +120,10 @@ namespace timesheetslite.Classes
             }
             else
             {
-                Hours -= elapsed.TotalHours;
+                if (!_bPaused)
+                {
+                    RawHours -= elapsed.TotalHours;
+                }
             }
             return result;
         }
@@ -134,6 +137,10 @@ namespace timesheetslite.Classes
                 _datLastUpdate = DateTime.Now;
                 _bTiming = false;
                 _bPaused = true;
+            }
+            else
+            {
+                RawHours -= elapsed.TotalHours;
             }
             return result;
         }
