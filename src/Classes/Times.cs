@@ -722,6 +722,11 @@ namespace timesheetslite.Classes
 		{
 		}
 
+		protected override void OnClear()
+		{
+			this.dictDaysWithActivity.Clear();
+		}
+
 		/// <summary>
 		/// Only an exact Time type is accepted. A subclass of Time is rejected.
 		/// </summary>
