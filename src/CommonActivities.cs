@@ -35,9 +35,8 @@ namespace timesheetslite
         }
 
         /// <summary>
-        /// Maps activity ID to the list index returned by List.Add. Only Add fills it and OnClear
-        /// empties it; removing a record shifts later list positions without updating their stored
-        /// index, so positions can go stale after Remove.
+        /// Maps activity ID to the list index returned by List.Add. Add fills it, Remove rebuilds it
+        /// from the list so later positions stay current, and OnClear empties it.
         /// </summary>
         System.Collections.Generic.Dictionary<int, int> dictID = new System.Collections.Generic.Dictionary<int, int>();
         /// load all records
@@ -251,13 +250,22 @@ namespace timesheetslite
         /// remove a record
         public void Remove(CommonActivity value)
         {
-            // The ID entry goes before the list item; list positions after the removed item shift
-            // down while the dictionary keeps their old values.
+            // The ID entry goes before the list item; the index is then rebuilt from the list so
+            // positions after the removed item are shifted down as well.
             if (dictID.ContainsKey(value.ID))
             {
                 dictID.Remove(value.ID);
             }
             List.Remove(value);
+            dictID.Clear();
+            for (int i = 0; i < List.Count; i++)
+            {
+                int iID = ((CommonActivity)List[i]).ID;
+                if (!dictID.ContainsKey(iID))
+                {
+                    dictID.Add(iID, i);
+                }
+            }
         }
 
         /// check whether a record exists in the collection
