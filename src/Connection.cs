@@ -89,9 +89,10 @@ namespace timesheetslite
                     app.saveDataSet(data);
                 }
             }
-            // Read after the insert, so a row added by another computer in between would give this
-            // object the wrong ID.
-            _id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblConnections");
+            // Read after the insert, limited to this employee on this computer, so a row added by
+            // another computer in between is not taken as this object's ID.
+            _id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblConnections where lngEmployeeID=@Parm0 and strComputerName=@Parm1",
+                new object[] { EmployeeID, System.Environment.MachineName });
         }
         /// <summary>
         /// Writes every field back to the row with this ID; a missing row is logged, not recreated.

@@ -22,8 +22,8 @@ namespace timesheetslite
     /// The application object: the data layer over Access (OLE DB), SQL Server or MySQL, the
     /// logged-in session, the INI and project-filter caches and the error display. Every query
     /// opens its own pooled connection, so the layer can be used from worker threads; the main
-    /// connection only tells whether the database is reachable. Dates go into the SQL as the
-    /// parameters @Parm0, @Parm1... bound in the order of the DateTime array.
+    /// connection only tells whether the database is reachable. Values go into the SQL as the
+    /// parameters @Parm0, @Parm1... bound in the order of the parameter array.
     /// </summary>
     public sealed class appClass
     {
@@ -435,7 +435,7 @@ namespace timesheetslite
         /// <summary>
         /// The first column of the first row as an int; 0 for no row or NULL.
         /// </summary>
-        public int iExecuteScalarQuery(string sSQL, DateTime[] parameters = null)
+        public int iExecuteScalarQuery(string sSQL, IList parameters = null)
         {
             object oValue = executeScalar(sSQL, parameters);
             return (oValue == null || oValue == DBNull.Value) ? 0 : Convert.ToInt32(oValue);
