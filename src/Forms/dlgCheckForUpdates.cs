@@ -257,11 +257,8 @@ namespace timesheetslite.Forms
             }
             catch
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(this, "There was a problem downloading the update file.  Please try again", "Update Not Downloaded");
-                btnDownloadLatestVersion.Enabled = true;
-                btnViewReleaseNotes.Enabled = true;
-                btnCheckForUpdates.Enabled = true;
-
+                // Pass the error to the completion handler, which runs on the UI thread
+                throw;
             }
 
         }
@@ -298,6 +295,16 @@ namespace timesheetslite.Forms
             // try to bring up the file.
             if (e.Cancelled == true)
             {
+                return;
+            }
+
+            if (e.Error != null)
+            {
+                logging.writeMessage("dlgCheckForUpdates::backgroundWorker1_DoWork Error :" + e.Error.Message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "There was a problem downloading the update file.  Please try again", "Update Not Downloaded");
+                btnDownloadLatestVersion.Enabled = true;
+                btnViewReleaseNotes.Enabled = true;
+                btnCheckForUpdates.Enabled = true;
                 return;
             }
 
