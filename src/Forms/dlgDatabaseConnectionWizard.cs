@@ -271,9 +271,9 @@ namespace timesheetslite.Forms
             string sOldDatabaseLocation = settings.DatabaseLocation;
             bool bConnectedOK = false;
 
-            // Picking the Access file already in use succeeds at once, without disconnecting or
-            // reconnecting.
-            if (sNewDatabaseLocation == sOldDatabaseLocation)
+            // Picking the Access file already in use, with its connection open, succeeds at once,
+            // without disconnecting or reconnecting.
+            if (sNewDatabaseLocation == sOldDatabaseLocation && app.connectionState() == System.Data.ConnectionState.Open)
             {
                 return true;
             }

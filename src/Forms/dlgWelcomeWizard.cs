@@ -524,8 +524,8 @@ namespace timesheetslite.Forms
 			string      oldDatabase1 = settings.DatabaseLocation;
 			bool        bConnected   = false;
 
-			// ----- check database we want isn't already the chosen one -----
-			if(newDatabase1 == oldDatabase1)
+			// ----- check database we want isn't already the chosen one, and connected -----
+			if(newDatabase1 == oldDatabase1 && app.connectionState() == ConnectionState.Open)
 			{
 				// ----- we're already connected -----
 				return true;
