@@ -570,15 +570,14 @@ namespace timesheetslite
         }
 
         /// <summary>
-        /// The filter dialog saves its ticks only while closing and its Exit button only hides it,
-        /// so it is closed here.
+        /// The filter dialog saves its ticks itself, on Exit or when closed, so the timesheet is
+        /// refilled afterwards.
         /// </summary>
         private void btnFilterProjects_Click(object sender, EventArgs e)
         {
             using (Forms.dlgFilterProjects dlg = new Forms.dlgFilterProjects())
             {
                 dlg.ShowDialog(this);
-                dlg.Close();
             }
             fillTimesListView();
         }

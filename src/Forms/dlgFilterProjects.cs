@@ -226,9 +226,11 @@ namespace timesheetslite.Forms
 		//-----------------------------------------------------------
 		private void hyperLinkInvertSelection_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
 		{
-			// Unticking Check All first clears every row through its CheckedChanged handler when
-			// it was ticked, so the inversion then acts on those cleared rows.
+			// Check All is unticked without running its CheckedChanged handler, so the inversion
+			// acts on the rows as the user left them.
+			chkCheckAll.CheckedChanged -= new System.EventHandler(this.chkCheckAll_CheckedChanged);
 			chkCheckAll.Checked = false;
+			chkCheckAll.CheckedChanged += new System.EventHandler(this.chkCheckAll_CheckedChanged);
 			foreach (ListViewItem lvwActRow in lvwProjects.Items)
 			{
 				lvwActRow.Checked = !lvwActRow.Checked;
@@ -255,8 +257,9 @@ namespace timesheetslite.Forms
 		//-----------------------------------------------------------
 		private void btnExit_Click(object sender, System.EventArgs e)
 		{
-			// Hiding rather than closing keeps the form alive, so FormClosing, and with it the
-			// save, does not run here.
+			// Hiding rather than closing keeps the form alive, so the save is run here before
+			// the form is hidden.
+			dlgFilterProjects_FormClosing(this, new FormClosingEventArgs(CloseReason.UserClosing, false));
 			this.Hide();
 		}
 
