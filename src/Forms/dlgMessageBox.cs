@@ -177,7 +177,7 @@ namespace timesheetslite.Forms
                     buttonCount = 3;
                     _buttonResults[0] = DialogResult.Abort;
                     _buttonResults[1] = DialogResult.Retry;
-                    _buttonResults[2] = DialogResult.Cancel;
+                    _buttonResults[2] = DialogResult.Ignore;
                     break;
                 case MessageBoxButtons.OK:
                     buttonText[0] = "&OK";
