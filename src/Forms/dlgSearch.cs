@@ -269,6 +269,9 @@ namespace timesheetslite.Forms
             else
                 sql = txtSQL.Text.ToString();
 
+            if (crit == " WHERE ")
+                crit = string.Empty;
+
             return sql + crit;
         }
 
@@ -337,7 +340,7 @@ namespace timesheetslite.Forms
             {
                 try
                 {
-                    s2r = Convert.ToSingle(txtSearchFor.EditValue.ToString()).ToString();
+                    s2r = Convert.ToSingle(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -349,7 +352,7 @@ namespace timesheetslite.Forms
             {
                 try
                 {
-                    s2r = Convert.ToDouble(txtSearchFor.EditValue.ToString()).ToString();
+                    s2r = Convert.ToDouble(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
