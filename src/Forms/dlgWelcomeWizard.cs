@@ -217,6 +217,7 @@ namespace timesheetslite.Forms
 
 			// ----- Close wizard -----
 			_bWizardComplete = true;
+			_bCancel         = false;
 			this.Close();
 		}
 
