@@ -74,7 +74,7 @@ namespace timesheetslite.Reports {
         if (i == 1) {
           sExpression = "[Activity Hours" + i.ToString() + "]";
         }
-        else {
+        else if (i <= 7) {
           sExpression = sExpression + "+ [Activity Hours" + i.ToString() + "]";
         }
       }
@@ -114,8 +114,8 @@ namespace timesheetslite.Reports {
           iCount = 0;
           foreach (CommonActivity ca in _activities) {
             // Only the first seven activities get a value, because the layout has seven activity
-            // cells. Any further activity is skipped, and the total column's expression still
-            // names its column.
+            // cells. Any further activity is skipped, and the total column's expression leaves
+            // its column out.
             if (iCount < 7) {
               // Header texts are set only from the first employee who is added, and they follow
               // the order of the activities. An employee with no activity in the period adds no
