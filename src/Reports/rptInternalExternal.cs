@@ -301,7 +301,8 @@ namespace timesheetslite.Reports {
               }
             }
             // Adds one row per employee. Each week is loaded with its own Times query over seven
-            // inclusive days: the start date plus j*7 through the start date plus j*7 + 6.
+            // inclusive days: the start date plus j*7 through the start date plus j*7 + 6, or
+            // through the end date when that comes first.
             foreach (Employee _employee in _employees) {
               _row = _tblInternalExternalRpt.NewRow();
               _row["Employee"] = _employee.ToString();
@@ -310,7 +311,7 @@ namespace timesheetslite.Reports {
                 if (j<4){
                   
                   Times _totalTimes = new Times();
-                  _totalTimes.loadDays(_projects, _employee, _activity, _customer, _datStart.AddDays(Convert.ToDouble(j * 7)), _datStart.AddDays(Convert.ToDouble(j * 7) + 6));
+                  _totalTimes.loadDays(_projects, _employee, _activity, _customer, _datStart.AddDays(Convert.ToDouble(j * 7)), _datStart.AddDays(Convert.ToDouble(j * 7) + 6) > _datEnd ? _datEnd : _datStart.AddDays(Convert.ToDouble(j * 7) + 6));
                   _row["Week Hours Internal " + (j+1).ToString()] = _totalTimes.InternalHours;
                   _row["Week Hours External " + (j+1).ToString()] = _totalTimes.ExternalHours;
                 }
