@@ -77,9 +77,8 @@ namespace timesheetslite.Reports
 			// Integer division truncates before Floor, so this counts whole weeks plus one; a
 			// 13-day span gives 13 / 7 = 1, then 2 weeks.
 			int num = (int)Math.Floor(Convert.ToDouble((_datEnd - _datStart).Days / 7)) + 1;
-			// Block count is weeks / 4 + 1 with integer division; 8 weeks gives 3 blocks, the last
-			// starting past the end date.
-			for (int i = 0; i < (int)Math.Floor(Convert.ToDouble(num / 4)) + 1; i++)
+			// Block count is weeks / 4 rounded up; 8 weeks gives (8 + 3) / 4 = 2 blocks.
+			for (int i = 0; i < (int)Math.Floor(Convert.ToDouble((num + 3) / 4)); i++)
 			{
 				// Each block spans 28 days, from i * 28 to i * 28 + 27; the final block is clipped
 				// to the end date.

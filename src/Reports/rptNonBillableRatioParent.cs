@@ -53,9 +53,9 @@ namespace timesheetslite.Reports {
             // Whole weeks in the aligned range; the division is integer, so Floor changes nothing.
             // For example, 62 days gives 62/7 = 8, so 9 weeks.
             int num = ((int)Math.Floor(Convert.ToDouble((double)((this._datEnd - this._datStart).Days / 7)))) + 1;
-            // Number of four-week blocks, by integer division plus one. For example, 9 weeks gives
-            // 9/4 = 2, so 3 blocks.
-            int num2 = ((int)Math.Floor(Convert.ToDouble((double)(num / 4)))) + 1;
+            // Number of four-week blocks, rounded up. For example, 9 weeks gives
+            // (9+3)/4 = 3 blocks.
+            int num2 = ((int)Math.Floor(Convert.ToDouble((double)((num + 3) / 4))));
             for (int i = 0; i < num2; i++) {
                 // Block i covers days 28*i through 28*i+27 from the aligned start. The last block
                 // is cut at the aligned end.
