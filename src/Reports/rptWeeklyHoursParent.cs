@@ -78,8 +78,8 @@ namespace timesheetslite.Reports
             TimeSpan dif = _datEnd - _datStart;
             // dif.Days / 7 is integer division, so 13 days gives 1, plus 1 makes 2 weeks.
             int intWeeks = (int)(Math.Floor(Convert.ToDouble(dif.Days / 7)) + 1);
-            // Integer division again: 10 weeks gives 10 / 7 = 1, plus 1 makes 2 blocks.
-            int intReports = (int)Math.Floor(Convert.ToDouble(intWeeks / 7)) + 1;
+            // Integer division again: 10 weeks gives (10 - 1) / 7 = 1, plus 1 makes 2 blocks.
+            int intReports = (int)Math.Floor(Convert.ToDouble((intWeeks - 1) / 7)) + 1;
             
             for (int i = 0; i < intReports; i++)
             {
