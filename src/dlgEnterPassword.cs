@@ -27,11 +27,11 @@ namespace timesheetslite
         /// </summary>
         public int showForm()
         {
+            // Reset at the start of each call, so a reused dialog closed by Exit returns 0.
+            _iPasswordsMatch = 0;
             txtPassword.Text = "";
             txtPassword.Focus();
             ShowDialog();
-            // Not reset between calls, so a reused dialog closed by Exit returns the previous
-            // attempt's result.
             return _iPasswordsMatch;
         }
         public Employee objectForm
