@@ -578,9 +578,10 @@ namespace timesheetslite
                 }
 
                 XtraMessageBox.Show("Not a valid Timesheets Lite database.  Remember you can import data from old versions of Timesheets Lite using the Import Data menu.", "Invalid Database");
-                // This reconnect runs with settings.DatabaseLocation still pointing at the
-                // rejected file, because nothing between the failed table check and here sets it
-                // back.
+                // The rejected file is closed and the location is put back to the previous path
+                // still shown in txtDatabaseLocation before the reconnect.
+                app.disconnectDatabase();
+                settings.DatabaseLocation = txtDatabaseLocation.Text;
                 try
                 {
                     app.connectDatabase();
@@ -592,7 +593,7 @@ namespace timesheetslite
 
                 if (app.connectionState() == ConnectionState.Open)
                 {
-                    settings.saveDatabaseLocation(sPath);
+                    settings.saveDatabaseLocation(settings.DatabaseLocation);
                     XtraMessageBox.Show("Re-connected to old database", "Failure!");
                     return;
                 }
@@ -620,7 +621,7 @@ namespace timesheetslite
 
             if (app.connectionState() == ConnectionState.Open)
             {
-                settings.saveDatabaseLocation(sPath);
+                settings.saveDatabaseLocation(settings.DatabaseLocation);
                 XtraMessageBox.Show("Connection to new database failed, re-connected to old database", "Failure!");
                 return;
             }

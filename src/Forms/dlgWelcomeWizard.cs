@@ -588,8 +588,8 @@ namespace timesheetslite.Forms
 				// ----- Inform user of our choice -----
 				if(app.connectionState() == ConnectionState.Open)
 				{
-					// ----- Connected to old database, save user's choice -----
-					settings.saveDatabaseLocation(newDatabase1);
+					// ----- Connected to old database, keep it for the next start -----
+					settings.saveDatabaseLocation(oldDatabase1);
 					DevExpress.XtraEditors.XtraMessageBox.Show("Connection to new database failed, re-connected to default database at " + oldDatabase1, "Connected to Default Database");
 					bConnected = true;
 				}
