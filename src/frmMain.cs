@@ -568,6 +568,7 @@ namespace timesheetslite
                         }
                         else
                         {
+                            if (lastDragItem == null) { return; }
                             dragTime.Add((Time)lastDragItem.Tag);
                         }
                         // Drags are offered as Copy only. Whether the entries move is decided in
