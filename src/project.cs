@@ -611,6 +611,7 @@ namespace timesheetslite
       this.BudgetHours = pProject.BudgetHours;
       this.BudgetHourlyRate = pProject.BudgetHourlyRate;
       this.PercentComplete = pProject.PercentComplete;
+      this.POValue = pProject.POValue;
       this.NettRevenue = pProject.NettRevenue;
       this.Internal = pProject.Internal;
       this.ForeColor = pProject.ForeColor;
