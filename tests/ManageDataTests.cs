@@ -86,9 +86,12 @@ namespace timesheetslite.Tests
                 project.add();
                 project.ProjectName = "Renamed";
                 project.BudgetHours = 12.5;
+                project.POValue = 1500;
                 project.save();
                 Assert.Equal(12.5, new Project(project.ID).BudgetHours);
-                copyAndDelete(dlg, project, o => ((Project)o).add(), "MD-1 Renamed", "Copy of MD-1 Copy of Renamed");
+                int iCopyID = 0;
+                copyAndDelete(dlg, project, o => { ((Project)o).add(); iCopyID = ((Project)o).ID; }, "MD-1 Renamed", "Copy of MD-1 Copy of Renamed");
+                Assert.Equal(1500, new Project(iCopyID).POValue);
             }
         }
 

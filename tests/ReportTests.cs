@@ -151,6 +151,23 @@ namespace timesheetslite.Tests
         }
 
         [Fact]
+        public void RangesOfWholeBlocksMakeNoBlockPastTheirEnd()
+        {
+            // Four weeks are one block of the ratio and internal/external reports, seven weeks one
+            // of the weekly hours report, so each prints as many pages as its first week alone.
+            DateTime datWeek = Program.startOfWeek(datStart);
+            Func<int, XtraReport>[] reports = {
+                iDays => new rptNonBillableRatioParent(datWeek, datWeek.AddDays(iDays), false, _projects, _employees, _allActivities, _allCustomers),
+                iDays => new rptInternalExternalParent(datWeek, datWeek.AddDays(iDays), false, _projects, _employees, _allActivities, _allCustomers) };
+            foreach (Func<int, XtraReport> report in reports)
+            {
+                Assert.Equal(pages(report(6)).Count, pages(report(27)).Count);
+            }
+            Assert.Equal(pages(new rptWeeklyHoursParent(datWeek, datWeek.AddDays(6), false, _projects, _employees, _allActivities, _allCustomers)).Count,
+                pages(new rptWeeklyHoursParent(datWeek, datWeek.AddDays(48), false, _projects, _employees, _allActivities, _allCustomers)).Count);
+        }
+
+        [Fact]
         public void ProjectActivitySummaryTotalsEachProjectByActivity()
         {
             string sText = document(new rptProjectActivitySummary(datStart, datEnd, false, _projects, _employees, _allActivities, _allCustomers));

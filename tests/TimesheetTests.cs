@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -13,8 +15,9 @@ namespace timesheetslite.Tests
     /// <summary>
     /// The timesheet window's jobs through the model calls its handlers and dialogs make:
     /// dlgLogin/dlgEnterPassword, logout, dlgTime and frmMain's add/edit/delete, clipboard, summary,
-    /// timer, favourites, most-used and filter code, and dlgChangePassword. The saved options and
-    /// the stored auto-login are tested in CoreTests. No dialog is shown.
+    /// timer, favourites, most-used and filter code, dlgChangePassword, the welcome wizard and the
+    /// database search. The saved options and the stored auto-login are tested in CoreTests. No
+    /// dialog is shown.
     /// </summary>
     [Collection(TestDatabase.Name)]
     public class TimesheetTests
@@ -385,6 +388,20 @@ namespace timesheetslite.Tests
             project.Filtered = false;
             app.login(hider);
             Assert.True(bListed());
+
+            // In the filter dialog Invert turns Check All's ticks off, and Exit saves a tick.
+            mainForm();
+            using (Forms.dlgFilterProjects dlg = new Forms.dlgFilterProjects())
+            {
+                call(dlg, "dlgFilterProjects_Load", null, EventArgs.Empty);
+                ListView lvwProjects = (ListView)dlg.Controls.Find("lvwProjects", true)[0];
+                ((CheckBox)dlg.Controls.Find("chkCheckAll", true)[0]).Checked = true;
+                call(dlg, "hyperLinkInvertSelection_OpenLink", null, null);
+                Assert.DoesNotContain(lvwProjects.Items.Cast<ListViewItem>(), i => i.Checked);
+                lvwProjects.Items.Cast<ListViewItem>().First(i => ((Project)i.Tag).ID == project.ID).Checked = true;
+                call(dlg, "btnExit_Click", null, EventArgs.Empty);
+            }
+            Assert.False(bListed());
             app.logout();
         }
 
@@ -417,6 +434,86 @@ namespace timesheetslite.Tests
             return method.Invoke(target, args);
         }
 
+        /// <summary>
+        /// frmMain.Instance, made anew when a test before has disposed it.
+        /// </summary>
+        private static frmMain mainForm()
+        {
+            FieldInfo instance = typeof(frmMain).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic);
+            if (((Form)instance.GetValue(null))?.IsDisposed == true)
+            {
+                instance.SetValue(null, null);
+            }
+            return frmMain.Instance;
+        }
+
+        [Fact]
+        public void ADragFromAnEmptyPartOfTheTimesheetStartsNothing()
+        {
+            app.login(newEmployee("Drag"));
+            frmMain form = mainForm();
+            try
+            {
+                form.Show();
+                ListView lvwTimes = (ListView)form.Controls.Find("lvwTimes", true)[0];
+                Assert.Empty(lvwTimes.Items);
+                call(form, "lvwTimes_MouseDown", lvwTimes, new MouseEventArgs(MouseButtons.Left, 1, 20, 40, 0));
+                call(form, "lvwTimes_MouseMove", lvwTimes, new MouseEventArgs(MouseButtons.Left, 0, 40, 60, 0));
+            }
+            finally
+            {
+                form.Dispose();
+                app.logout();
+            }
+        }
+
+        [Fact]
+        public void TheWelcomeWizardFinishedAfterACancelAddsTheAdministratorAndIsNotCancelled()
+        {
+            using (Forms.dlgWelcomeWizard wiz = new Forms.dlgWelcomeWizard())
+            {
+                wiz.Controls.Find("txtFirstName", true)[0].Text = "Wendy";
+                wiz.Controls.Find("txtLastName", true)[0].Text = "Wizard";
+                wiz.Controls.Find("txtPassword", true)[0].Text = "admin_1";
+                // Cancel, answered No when asked to quit, leaves the wizard open for Finish.
+                call(wiz, "wizardControl1_CancelClick", null, new System.ComponentModel.CancelEventArgs());
+                call(wiz, "wizardControl1_FinishClick", null, new System.ComponentModel.CancelEventArgs());
+                Assert.False(wiz.Cancelled);
+            }
+            Employee admin = new Employee();
+            admin.load("Wendy", "Wizard");
+            Assert.Equal(4, admin.SecurityLevel);
+            Assert.True(admin.passwordsMatch("admin_1"));
+        }
+
+        [Fact]
+        public void TheSearchFindsAValueInAnyFieldAndListsAllWhenNoFieldTakesIt()
+        {
+            Project project = newProject("Searched");
+            mainForm();
+            using (Forms.dlgSearch dlg = new Forms.dlgSearch())
+            {
+                call(dlg, "dlgSearch_Load", null, EventArgs.Empty);
+                ((DevExpress.XtraEditors.ComboBoxEdit)dlg.Controls.Find("cboTables", true)[0]).EditValue = "tblProjects";
+                ((RadioButton)dlg.Controls.Find("optSearchFor", true)[0]).Checked = true;
+                Control txtSearchFor = dlg.Controls.Find("txtSearchFor", true)[0];
+                // btnSearch_Click runs the SQL that constructSQL builds.
+                Func<DataTable> found = () =>
+                {
+                    using (DbConnection cn = app.createDatabaseConnection())
+                    {
+                        return app.returnDataSet((string)call(dlg, "constructSQL"), null, cn).Tables[0];
+                    }
+                };
+                txtSearchFor.Text = "TS-Searched";
+                Assert.Equal(project.ID, Convert.ToInt32(Assert.Single(found().Rows.Cast<DataRow>())["lngID"]));
+
+                // An empty value fits no column, so nothing narrows the search.
+                txtSearchFor.Text = "";
+                Assert.Equal(app.iExecuteScalarQuery("select count(*) from tblProjects"), found().Rows.Count);
+            }
+        }
+
         [Fact]
         public void TheTimesheetKeepsItsSortColumnByNameWhenTheDateColumnComesAndGoes()
         {
@@ -429,7 +526,7 @@ namespace timesheetslite.Tests
             newTime(employee, project, datDay, 3);
             newTime(employee, project, datDay, 0.5, true);
             app.login(employee);
-            frmMain form = frmMain.Instance;
+            frmMain form = mainForm();
             try
             {
                 form.Show();
