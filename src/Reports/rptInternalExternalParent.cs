@@ -74,23 +74,23 @@ namespace timesheetslite.Reports
 		{
 			_datStart = Program.startOfWeek(_datStart);
 			_datEnd = Program.endOfWeek(_datEnd);
-			// Integer division truncates before Floor, so this counts whole weeks plus one; a
-			// 13-day span gives 13 / 7 = 1, then 2 weeks.
-			int num = (int)Math.Floor(Convert.ToDouble((_datEnd - _datStart).Days / 7)) + 1;
+			// Integer division counts whole weeks plus one; a 13-day span gives 13 / 7 = 1, then
+			// 2 weeks.
+			int iWeeks = (_datEnd - _datStart).Days / 7 + 1;
 			// Block count is weeks / 4 rounded up; 8 weeks gives (8 + 3) / 4 = 2 blocks.
-			for (int i = 0; i < (int)Math.Floor(Convert.ToDouble((num + 3) / 4)); i++)
+			for (int i = 0; i < (iWeeks + 3) / 4; i++)
 			{
 				// Each block spans 28 days, from i * 28 to i * 28 + 27; the final block is clipped
 				// to the end date.
-				DateTime dateTime = _datStart.AddDays(Convert.ToDouble(i * 28 + 27));
-				if (dateTime > _datEnd)
+				DateTime datBlockEnd = _datStart.AddDays(i * 28 + 27);
+				if (datBlockEnd > _datEnd)
 				{
-					dateTime = _datEnd;
+					datBlockEnd = _datEnd;
 				}
-				rptInternalExternal rptInternalExternal = new rptInternalExternal(_datStart.AddDays(Convert.ToDouble(i * 28)), dateTime, _bAllDates, _projects, _employees, _activity, _customer);
-				rptInternalExternal.CreateDocument();
+				rptInternalExternal report = new rptInternalExternal(_datStart.AddDays(i * 28), datBlockEnd, _bAllDates, _projects, _employees, _activity, _customer);
+				report.CreateDocument();
 				// Pages are moved in block order, so block order is page order.
-				base.Pages.AddRange((ICollection)rptInternalExternal.Pages);
+				base.Pages.AddRange((ICollection)report.Pages);
 				base.PrintingSystem.ContinuousPageNumbering = true;
 			}
 		}

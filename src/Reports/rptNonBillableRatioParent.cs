@@ -49,21 +49,21 @@ namespace timesheetslite.Reports {
             // Aligning to whole weeks first makes every four-week block begin on the same weekday.
             this._datStart = Program.startOfWeek(this._datStart);
             this._datEnd = Program.endOfWeek(this._datEnd);
-            DateTime end;
-            // Whole weeks in the aligned range; the division is integer, so Floor changes nothing.
-            // For example, 62 days gives 62/7 = 8, so 9 weeks.
-            int num = ((int)Math.Floor(Convert.ToDouble((double)((this._datEnd - this._datStart).Days / 7)))) + 1;
+            DateTime datBlockEnd;
+            // Whole weeks in the aligned range, by integer division. For example, 62 days gives
+            // 62/7 = 8, so 9 weeks.
+            int iWeeks = (this._datEnd - this._datStart).Days / 7 + 1;
             // Number of four-week blocks, rounded up. For example, 9 weeks gives
             // (9+3)/4 = 3 blocks.
-            int num2 = ((int)Math.Floor(Convert.ToDouble((double)((num + 3) / 4))));
-            for (int i = 0; i < num2; i++) {
+            int iBlocks = (iWeeks + 3) / 4;
+            for (int i = 0; i < iBlocks; i++) {
                 // Block i covers days 28*i through 28*i+27 from the aligned start. The last block
                 // is cut at the aligned end.
-                end = this._datStart.AddDays(Convert.ToDouble((int)((i * 28) + 0x1b)));
-                if (end > this._datEnd) {
-                    end = this._datEnd;
+                datBlockEnd = this._datStart.AddDays(i * 28 + 27);
+                if (datBlockEnd > this._datEnd) {
+                    datBlockEnd = this._datEnd;
                 }
-                rptNonBillableRatio ratio = new rptNonBillableRatio(this._datStart.AddDays(Convert.ToDouble((int)(i * 0x1c))), end, 
+                rptNonBillableRatio ratio = new rptNonBillableRatio(this._datStart.AddDays(i * 28), datBlockEnd, 
                     this._bAllDates, this._projects, this._employees, this._activity, this._customer);
                 ratio.CreateDocument();
                 // Each block becomes its own rendered document, and its pages are appended to this

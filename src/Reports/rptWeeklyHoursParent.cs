@@ -77,21 +77,21 @@ namespace timesheetslite.Reports
 
             TimeSpan dif = _datEnd - _datStart;
             // dif.Days / 7 is integer division, so 13 days gives 1, plus 1 makes 2 weeks.
-            int intWeeks = (int)(Math.Floor(Convert.ToDouble(dif.Days / 7)) + 1);
+            int intWeeks = dif.Days / 7 + 1;
             // Integer division again: 10 weeks gives (10 - 1) / 7 = 1, plus 1 makes 2 blocks.
-            int intReports = (int)Math.Floor(Convert.ToDouble((intWeeks - 1) / 7)) + 1;
+            int intReports = (intWeeks - 1) / 7 + 1;
             
             for (int i = 0; i < intReports; i++)
             {
                 // Block i spans 49 days (seven weeks), from day i*49 to day i*49+48; block 1
                 // covers days 49 to 97.
-                endDate = _datStart.AddDays(Convert.ToDouble(((i * 49) + 48)));
+                endDate = _datStart.AddDays(i * 49 + 48);
                 // Only the last block is shortened, so no block ends past the aligned end.
                 if (endDate > _datEnd)
                 {
                     endDate = _datEnd;
                 }
-                rptWeeklyHours rep = new rptWeeklyHours(_datStart.AddDays(Convert.ToDouble((i * 49))), endDate, _bAllDates, _projects, _employees, _activity, _customer);
+                rptWeeklyHours rep = new rptWeeklyHours(_datStart.AddDays(i * 49), endDate, _bAllDates, _projects, _employees, _activity, _customer);
                 rep.CreateDocument();
                 // Pages are appended in block order, so the merged document stays chronological.
                 Pages.AddRange(rep.Pages);
