@@ -28,16 +28,16 @@ namespace timesheetslite
 			set
 			{
 				// Clamped to 0 through 10; 12 becomes 10, -1 becomes 0.
-				int num = value;
-				if (num < 0)
+				int iDecimals = value;
+				if (iDecimals < 0)
 				{
-					num = 0;
+					iDecimals = 0;
 				}
-				if (num > 10)
+				if (iDecimals > 10)
 				{
-					num = 10;
+					iDecimals = 10;
 				}
-				_iDecimals = num;
+				_iDecimals = iDecimals;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace timesheetslite
 				// Text that does not parse yields 0, so 0 cannot be told apart from invalid input.
 				try
 				{
-					return Convert.ToInt32(((Control)this).Text.Trim());
+					return Convert.ToInt32(Text.Trim());
 				}
 				catch
 				{
@@ -61,13 +61,13 @@ namespace timesheetslite
 		{
 			get
 			{
-				double num = default(double);
+				double dValue = default(double);
 				try
 				{
-					num = Convert.ToDouble(((Control)this).Text.Trim());
+					dValue = Convert.ToDouble(Text.Trim());
 					// Rounded through decimal to Decimals places; with 2, 1.005 gives 1.00 or 1.01
 					// depending on the double's stored value.
-					return (double)Math.Round((decimal)num, Decimals);
+					return (double)Math.Round((decimal)dValue, Decimals);
 				}
 				catch
 				{
@@ -85,7 +85,7 @@ namespace timesheetslite
 				{
 					try
 					{
-						Convert.ToInt32(((Control)this).Text.Trim());
+						Convert.ToInt32(Text.Trim());
 						return result;
 					}
 					catch
@@ -95,7 +95,7 @@ namespace timesheetslite
 				}
 				try
 				{
-					Convert.ToDouble(((Control)this).Text.Trim());
+					Convert.ToDouble(Text.Trim());
 					return result;
 				}
 				catch
@@ -114,20 +114,20 @@ namespace timesheetslite
 			{
 				_sRegionalDecimalSymbol = ".";
 			}
-			((TextBoxBase)this).MaxLength = 10;
+			MaxLength = 10;
 		}
 
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
 			base.OnKeyPress(e);
-			int num = Convert.ToInt32(e.KeyChar);
+			int iKeyChar = Convert.ToInt32(e.KeyChar);
 			if (Decimals <= 0)
 			{
 				// 48 to 57 are the digit characters; tab and backspace (8) pass so navigation and
 				// deleting still work.
-				if (num < 48 || num > 57)
+				if (iKeyChar < 48 || iKeyChar > 57)
 				{
-					if (num != Convert.ToInt32('\t') && num != 8)
+					if (iKeyChar != Convert.ToInt32('\t') && iKeyChar != 8)
 					{
 						e.Handled = true;
 					}
@@ -135,13 +135,13 @@ namespace timesheetslite
 				return;
 			}
 			// A second separator is refused only when one already sits past the first character.
-			if (num == Convert.ToInt32(_sRegionalDecimalSymbol[0]) && ((Control)this).Text.IndexOf(_sRegionalDecimalSymbol) > 0)
+			if (iKeyChar == Convert.ToInt32(_sRegionalDecimalSymbol[0]) && Text.IndexOf(_sRegionalDecimalSymbol) > 0)
 			{
 				e.Handled = true;
 			}
 			else
 			{
-				if ((num >= 48 && num <= 57) || num == Convert.ToInt32('\t') || num == 8 || num == Convert.ToInt32(_sRegionalDecimalSymbol[0]))
+				if ((iKeyChar >= 48 && iKeyChar <= 57) || iKeyChar == Convert.ToInt32('\t') || iKeyChar == 8 || iKeyChar == Convert.ToInt32(_sRegionalDecimalSymbol[0]))
 				{
 					return;
 				}
@@ -160,17 +160,17 @@ namespace timesheetslite
 			{
 				// The integer branch reformats only when isNumeric has already confirmed the text
 				// parses as Int32.
-				int num = Convert.ToInt32(((Control)this).Text.Trim());
-				((Control)this).Text = $"{num:0}";
+				int iNumber = Convert.ToInt32(Text.Trim());
+				Text = $"{iNumber:0}";
 				return;
 			}
-			double value = Convert.ToDouble(((Control)this).Text.Trim());
-			value = (double)Math.Round((decimal)value, Decimals);
-			string text = "";
+			double dValue = Convert.ToDouble(Text.Trim());
+			dValue = (double)Math.Round((decimal)dValue, Decimals);
+			string sZeros = "";
 			// Builds a pattern with Decimals zeros; with 2 the format is "0.00", so 3.5 shows as
 			// 3.50.
-			text = text.PadRight(Decimals, '0');
-			((Control)this).Text = string.Format("{0:0." + text + "}", value);
+			sZeros = sZeros.PadRight(Decimals, '0');
+			Text = string.Format("{0:0." + sZeros + "}", dValue);
 		}
 
 		protected override void OnEnter(EventArgs e)
@@ -180,7 +180,7 @@ namespace timesheetslite
 			// does not clear the selection.
 			if (Control.MouseButtons == MouseButtons.None)
 			{
-				((TextBoxBase)this).SelectAll();
+				SelectAll();
 				_focused = true;
 			}
 		}
@@ -198,9 +198,9 @@ namespace timesheetslite
 			// dragged out a selection.
 			if (!_focused)
 			{
-				if (((TextBoxBase)this).SelectionLength == 0)
+				if (SelectionLength == 0)
 				{
-					((TextBoxBase)this).SelectAll();
+					SelectAll();
 				}
 				_focused = true;
 			}
