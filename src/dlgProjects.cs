@@ -182,15 +182,15 @@ namespace timesheetslite
         /// </summary>
         private void dlgProjects_Load(object sender, EventArgs e)
         {
-            DateTime now = DateTime.Now;
+            DateTime datStart = DateTime.Now;
             this.app = appClass.Instance;
             // Elapsed time in seconds is the tick difference divided by 10,000,000 ticks per
             // second. For example, 15,000,000 ticks prints "1.5 s".
-            Console.WriteLine("dlgProjects::dlgProjects_Load 1 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::dlgProjects_Load 1 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
             this.setupCombos();
-            Console.WriteLine("dlgProjects::dlgProjects_Load 2 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::dlgProjects_Load 2 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
             this.displayObject();
-            Console.WriteLine("dlgProjects::dlgProjects_Load 3 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::dlgProjects_Load 3 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
             // An ID of 0 marks a project that has not been stored yet. btnSave_Click uses the same
             // test, ID > 0, to choose between save and add.
             if (this._objectForm.ID == 0)
@@ -211,8 +211,8 @@ namespace timesheetslite
                 this.txtProjectName.Text = this._objectForm.ProjectName;
                 this.txtProjectNumber.Text = this._objectForm.ProjectNumber;
                 this.txtProjectDescription.Text = this._objectForm.ProjectDescription;
-                Customer o = this._objectForm.Customer;
-                this.cboCustomer.SelectedIndex = this.findExactStringInItems(this.cboCustomer, o.ToString());
+                Customer customer = this._objectForm.Customer;
+                this.cboCustomer.SelectedIndex = this.findExactStringInItems(this.cboCustomer, customer.ToString());
                 if (this.cboCustomer.SelectedIndex == -1)
                 {
                     this.cboCustomer.SelectedIndex = 0;
@@ -220,24 +220,24 @@ namespace timesheetslite
                 this.chkInternal.Checked = this._objectForm.Internal;
                 this.chkNonBillable.Checked = this._objectForm.NonBillable;
                 this.chkNoEmployeePosting.Checked = this._objectForm.NoEmployeePosting;
-                Employee employee = new Employee();
+                Employee createdBy = new Employee();
                 // A new project defaults its creator to the logged-in employee. An existing
                 // project keeps its stored creator.
                 if (this._objectForm.ID == 0)
                 {
-                    employee = new Employee(this.app.LoggedInEmployee.ID);
+                    createdBy = new Employee(this.app.LoggedInEmployee.ID);
                 }
                 else
                 {
-                    employee = this._objectForm.CreatedBy;
+                    createdBy = this._objectForm.CreatedBy;
                 }
-                this.cboCreatedBy.SelectedIndex = this.findExactStringInItems(this.cboCreatedBy, employee.ToString());
+                this.cboCreatedBy.SelectedIndex = this.findExactStringInItems(this.cboCreatedBy, createdBy.ToString());
                 if (this.cboCreatedBy.SelectedIndex == -1)
                 {
                     this.cboCreatedBy.SelectedIndex = 0;
                 }
-                Employee employee2 = this._objectForm.Manager;
-                this.cboManager.SelectedIndex = this.findExactStringInItems(this.cboManager, employee2.ToString());
+                Employee manager = this._objectForm.Manager;
+                this.cboManager.SelectedIndex = this.findExactStringInItems(this.cboManager, manager.ToString());
                 if (this.cboManager.SelectedIndex == -1)
                 {
                     this.cboManager.SelectedIndex = 0;
@@ -288,14 +288,14 @@ namespace timesheetslite
         /// </summary>
         private int findExactStringInItems(ComboBoxEdit combo, string item)
         {
-            int num = 0;
-            foreach (object obj2 in combo.Properties.Items)
+            int iIndex = 0;
+            foreach (object oItem in combo.Properties.Items)
             {
-                if (obj2.ToString() == item)
+                if (oItem.ToString() == item)
                 {
-                    return num;
+                    return iIndex;
                 }
-                num++;
+                iIndex++;
             }
             return -1;
         }
@@ -1126,39 +1126,39 @@ namespace timesheetslite
         /// </summary>
         private void setupCombos()
         {
-            DateTime now = DateTime.Now;
+            DateTime datStart = DateTime.Now;
             Customers customers = new Customers();
             customers.load();
-            Console.WriteLine("dlgProjects::setupCombos 1 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::setupCombos 1 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
             this.cboCustomer.Properties.Items.Clear();
             // A "None" customer always sits at index 0. displayObject falls back to index 0 when
             // no match is found, so an unmatched or absent customer shows as "None".
-            Customer item = new Customer {
+            Customer noneCustomer = new Customer {
                 Name = "None"
             };
-            this.cboCustomer.Properties.Items.Add(item);
-            foreach (Customer customer2 in customers)
+            this.cboCustomer.Properties.Items.Add(noneCustomer);
+            foreach (Customer customer in customers)
             {
-                this.cboCustomer.Properties.Items.Add(customer2);
+                this.cboCustomer.Properties.Items.Add(customer);
             }
-            Console.WriteLine("dlgProjects::setupCombos 2 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::setupCombos 2 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
             Employees employees = new Employees();
             this.cboCreatedBy.Properties.Items.Clear();
             this.cboManager.Properties.Items.Clear();
             // The same blank employee instance sits at index 0 of both the creator and manager
             // combos. It is the fallback entry when no employee matches.
-            Employee employee2 = new Employee();
+            Employee blankEmployee = new Employee();
             employees.loadAll();
-            employee2.FirstName = "";
-            employee2.LastName = "";
-            this.cboCreatedBy.Properties.Items.Add(employee2);
-            this.cboManager.Properties.Items.Add(employee2);
-            foreach (Employee employee3 in employees)
+            blankEmployee.FirstName = "";
+            blankEmployee.LastName = "";
+            this.cboCreatedBy.Properties.Items.Add(blankEmployee);
+            this.cboManager.Properties.Items.Add(blankEmployee);
+            foreach (Employee employee in employees)
             {
-                this.cboCreatedBy.Properties.Items.Add(employee3);
-                this.cboManager.Properties.Items.Add(employee3);
+                this.cboCreatedBy.Properties.Items.Add(employee);
+                this.cboManager.Properties.Items.Add(employee);
             }
-            Console.WriteLine("dlgProjects::setupCombos 3 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(now.Ticks)) / 10000000.0).ToString() + " s");
+            Console.WriteLine("dlgProjects::setupCombos 3 Time :: " + ((Convert.ToDouble(DateTime.Now.Ticks) - Convert.ToDouble(datStart.Ticks)) / 10000000.0).ToString() + " s");
         }
 
         /// <summary>
@@ -1175,28 +1175,28 @@ namespace timesheetslite
         /// </summary>
         private bool validateData()
         {
-            bool flag = false;
+            bool bValid = false;
             // A name made only of spaces counts as empty, because the check is made on the trimmed
             // text.
             if (this.txtProjectName.Text.Trim().Length == 0)
             {
                 XtraMessageBox.Show("You must give the project a name");
-                return flag;
+                return bValid;
             }
             if (this.txtProjectNumber.Text.Trim().Length == 0)
             {
                 XtraMessageBox.Show("You must give the project a number");
-                return flag;
+                return bValid;
             }
             if (!this.txtPOValue.isNumeric)
             {
                 XtraMessageBox.Show("Project time requirement must be a number");
-                return flag;
+                return bValid;
             }
             if (this.txtPOValue.dblValue < 0.0)
             {
                 XtraMessageBox.Show("Project time requirement cannot be negative");
-                return flag;
+                return bValid;
             }
             return true;
         }
