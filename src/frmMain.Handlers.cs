@@ -231,18 +231,18 @@ namespace timesheetslite
         private void updateTimerStatus()
         {
             string sStatus = "Timer stopped";
-            if (_timedTimed.ID > 0)
+            if (_timedTime.ID > 0)
             {
-                Project timedProject = _timedTimed.CachedProject;
-                TimeSpan tsTimed = _timedTimed.HoursAndMinutes;
+                Project timedProject = _timedTime.CachedProject;
+                TimeSpan tsTimed = _timedTime.HoursAndMinutes;
                 string sTimed = ((int)tsTimed.TotalHours).ToString("D2") + ":" + tsTimed.Minutes.ToString("D2") + ":" + tsTimed.Seconds.ToString("D2");
                 lblTimerProjectNumber.Text = timedProject.ProjectNumber;
                 lblTimerProjectName.Text = timedProject.ProjectName;
                 lblTimerDescription.Text = timedProject.ProjectDescription;
                 lblTimerTime.Text = sTimed;
-                lblTimerDate.Text = _timedTimed.Date.ToShortDateString();
-                lblTimerTimeDescription.Text = _timedTimed.Description;
-                sStatus = (_timedTimed.Timing ? "Timing " : "Paused ") + sTimed + " " + timedProject.ToString();
+                lblTimerDate.Text = _timedTime.Date.ToShortDateString();
+                lblTimerTimeDescription.Text = _timedTime.Description;
+                sStatus = (_timedTime.Timing ? "Timing " : "Paused ") + sTimed + " " + timedProject.ToString();
             }
             else
             {
@@ -254,18 +254,18 @@ namespace timesheetslite
                 lblTimerTimeDescription.Text = string.Empty;
             }
 
-            string sButton = _timedTimed.Timing ? "Pause" : (_timedTimed.Paused && _timedTimed.ID > 0 ? "Resume" : "Start");
+            string sButton = _timedTime.Timing ? "Pause" : (_timedTime.Paused && _timedTime.ID > 0 ? "Resume" : "Start");
             // The image is swapped only when the state changes, as each read of the list makes a
             // new bitmap.
             if (btnStartTimer.Text != sButton)
             {
                 btnStartTimer.Text = sButton;
-                btnStartTimer.Image = ilsIcons24.Images[_timedTimed.Timing ? "pause" : "record"];
+                btnStartTimer.Image = ilsIcons24.Images[_timedTime.Timing ? "pause" : "record"];
             }
-            btnStopTimer.Enabled = _timedTimed.ID > 0;
+            btnStopTimer.Enabled = _timedTime.ID > 0;
             toolStripMenuItemTimerStatus.Text = sStatus;
             // A tray tooltip takes at most 63 characters.
-            notifyIcon1.Text = Program.Left(_timedTimed.ID > 0 ? sStatus : Text, 63);
+            notifyIcon1.Text = Program.Left(_timedTime.ID > 0 ? sStatus : Text, 63);
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace timesheetslite
         /// </summary>
         private void startTimer(int pTimeID)
         {
-            if (_timedTimed.StartTiming(pTimeID))
+            if (_timedTime.StartTiming(pTimeID))
             {
                 tmrTaskTimer.Start();
             }
@@ -286,19 +286,19 @@ namespace timesheetslite
         /// </summary>
         private void stopTimer()
         {
-            if (_timedTimed.ID > 0)
+            if (_timedTime.ID > 0)
             {
                 tmrTaskTimer.Stop();
-                if (_timedTimed.StopTiming())
+                if (_timedTime.StopTiming())
                 {
                     // StopTiming leaves the paused flag as it was; the next timer must not start
                     // paused.
-                    _timedTimed.Paused = false;
+                    _timedTime.Paused = false;
                 }
                 else
                 {
-                    logging.writeMessage("frmMain::stopTimer saving time id=" + _timedTimed.ID.ToString() + " failed");
-                    if (_timedTimed.Timing)
+                    logging.writeMessage("frmMain::stopTimer saving time id=" + _timedTime.ID.ToString() + " failed");
+                    if (_timedTime.Timing)
                     {
                         tmrTaskTimer.Start();
                     }
@@ -313,11 +313,11 @@ namespace timesheetslite
         /// </summary>
         private bool confirmTimerStop()
         {
-            if (_timedTimed.ID == 0 || !settings.RequireConfirmationOfTimerStop)
+            if (_timedTime.ID == 0 || !settings.RequireConfirmationOfTimerStop)
             {
                 return true;
             }
-            return XtraMessageBox.Show("The task timer for " + _timedTimed.CachedProject.ToString() + " is still running. Do you want to stop it?",
+            return XtraMessageBox.Show("The task timer for " + _timedTime.CachedProject.ToString() + " is still running. Do you want to stop it?",
                 "Stop Timer", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
@@ -326,7 +326,7 @@ namespace timesheetslite
         /// </summary>
         private void pauseTimer()
         {
-            if (_timedTimed.Timing && _timedTimed.PauseTiming())
+            if (_timedTime.Timing && _timedTime.PauseTiming())
             {
                 tmrTaskTimer.Stop();
             }
@@ -338,9 +338,9 @@ namespace timesheetslite
         /// </summary>
         private void resumeTimer()
         {
-            if (_timedTimed.Paused && _timedTimed.ID > 0)
+            if (_timedTime.Paused && _timedTime.ID > 0)
             {
-                _timedTimed.ResumeTiming();
+                _timedTime.ResumeTiming();
                 tmrTaskTimer.Start();
             }
             updateTimerStatus();
@@ -352,11 +352,11 @@ namespace timesheetslite
         /// </summary>
         private void btnTimer_Click(object sender, EventArgs e)
         {
-            if (_timedTimed.Timing)
+            if (_timedTime.Timing)
             {
                 pauseTimer();
             }
-            else if (_timedTimed.Paused && _timedTimed.ID > 0)
+            else if (_timedTime.Paused && _timedTime.ID > 0)
             {
                 resumeTimer();
             }
@@ -385,23 +385,23 @@ namespace timesheetslite
         /// </summary>
         private void tmrTaskTimer_Tick(object sender, EventArgs e)
         {
-            if (!_timedTimed.Timing)
+            if (!_timedTime.Timing)
             {
                 tmrTaskTimer.Stop();
                 return;
             }
-            if (!_timedTimed.Update())
+            if (!_timedTime.Update())
             {
-                logging.writeMessage("frmMain::tmrTaskTimer_Tick saving time id=" + _timedTimed.ID.ToString() + " failed");
+                logging.writeMessage("frmMain::tmrTaskTimer_Tick saving time id=" + _timedTime.ID.ToString() + " failed");
             }
             updateTimerStatus();
             // Rows are named by time ID; the hours go in the same column fillTimesListView uses.
-            string sColumn = _timedTimed.NonBillable ? "nonBillable" : "billable";
+            string sColumn = _timedTime.NonBillable ? "nonBillable" : "billable";
             if (lvwTimes.Columns.ContainsKey(sColumn))
             {
-                foreach (ListViewItem item in lvwTimes.Items.Find(_timedTimed.ID.ToString(), false))
+                foreach (ListViewItem item in lvwTimes.Items.Find(_timedTime.ID.ToString(), false))
                 {
-                    item.SubItems[lvwTimes.Columns[sColumn].Index].Text = _timedTimed.ToString();
+                    item.SubItems[lvwTimes.Columns[sColumn].Index].Text = _timedTime.ToString();
                 }
             }
         }
@@ -928,7 +928,7 @@ namespace timesheetslite
                 if (dlg.LogOUt)
                 {
                     tmrTaskTimer.Stop();
-                    _timedTimed = new TimedTime();
+                    _timedTime = new TimedTime();
                     bStopFilteredProjectsThread = true;
                     app.logout();
                     setupWindow();
@@ -998,9 +998,9 @@ namespace timesheetslite
         private void contextMenuNotifyIcon_Opening(object sender, CancelEventArgs e)
         {
             toolStripMenuItemLogin.Text = app.LoggedInEmployee.SecurityLevel > 0 ? "Logout" : "Login";
-            toolStripMenuItemPauseTimer.Enabled = _timedTimed.Timing;
-            toolStripMenuItemResumeTimer.Enabled = _timedTimed.Paused && _timedTimed.ID > 0;
-            toolStripMenuItemStopTimer.Enabled = _timedTimed.ID > 0;
+            toolStripMenuItemPauseTimer.Enabled = _timedTime.Timing;
+            toolStripMenuItemResumeTimer.Enabled = _timedTime.Paused && _timedTime.ID > 0;
+            toolStripMenuItemStopTimer.Enabled = _timedTime.ID > 0;
         }
 
         private void toolStripMenuItemLogin_Click(object sender, EventArgs e)

@@ -130,14 +130,14 @@ namespace timesheetslite
                 dlg.Start = this.CalendarStart;
                 dlg.End = this.CalendarEnd;
             }
-            dlg.TimedTask = _timedTimed;
+            dlg.TimedTask = _timedTime;
             dlg.showForm();
 
             // An ID above zero means the dialog saved the new entry. A timer is started only when
             // the user asked for one and no timed entry is already running (ID 0).
             if (objTime.ID > 0) {
                 fillTimesListView();
-                if (dlg.TimeTask && _timedTimed.ID == 0) {
+                if (dlg.TimeTask && _timedTime.ID == 0) {
                     startTimer(objTime.ID);
                 }
             }
@@ -154,7 +154,7 @@ namespace timesheetslite
                 if (result == DialogResult.Yes)
                 {
                     Classes.Time timeToDelete = (Classes.Time)lvwTimes.SelectedItems[0].Tag;
-                    if (timeToDelete.ID == _timedTimed.ID) { stopTimer(); }
+                    if (timeToDelete.ID == _timedTime.ID) { stopTimer(); }
                     timeToDelete.delete();
                     fillTimesListView();
                 }
@@ -177,7 +177,7 @@ namespace timesheetslite
                         timeToDelete = (Classes.Time)item.Tag;
                         try
                         {
-                            if (timeToDelete.ID == _timedTimed.ID) { stopTimer(); }
+                            if (timeToDelete.ID == _timedTime.ID) { stopTimer(); }
                             timeToDelete.delete();
                             item.Remove();
                         }
@@ -208,13 +208,13 @@ namespace timesheetslite
                 dlg.objectForm = tempTime;
                 dlg.Start = tempTime.Date;
                 dlg.End = tempTime.Date;
-                dlg.TimedTask = _timedTimed;
+                dlg.TimedTask = _timedTime;
                 dlg.showForm();
                 if (dlg.ChangesSaved){
                         fillTimesListView();
                 }
                 // As in addTime, a timer starts only if requested and none is already running.
-                if (dlg.TimeTask && _timedTimed.ID == 0) {
+                if (dlg.TimeTask && _timedTime.ID == 0) {
                     startTimer(tempTime.ID);
                 }
                 

@@ -38,7 +38,7 @@ namespace timesheetslite
         private bool _bMinimized = false;
         private Point ptDragStart = new Point();
         private string _sLicenseStatus = string.Empty;
-        private TimedTime _timedTimed = new TimedTime();
+        private TimedTime _timedTime = new TimedTime();
         private Favorites _favorites = new Favorites();
 
         #endregion "Members"

@@ -51,11 +51,11 @@ namespace timesheetslite
             Project oProject;
             string sSQL=string.Empty;
             DateTime[] parameters = new DateTime[1];
-            // Despite its name, this value is midnight at the start of today. With
-            // RecentProjectPeriod 7 and today the 20th, the cutoff is the 13th at 00:00.
-            var endofday=getStartOfDay(DateTime.Now);
-            endofday = endofday.AddDays(-1 * settings.RecentProjectPeriod);
-            parameters[0] = endofday;
+            // Midnight at the start of today, less the period. With RecentProjectPeriod 7 and
+            // today the 20th, the cutoff is the 13th at 00:00.
+            var datCutoff=getStartOfDay(DateTime.Now);
+            datCutoff = datCutoff.AddDays(-1 * settings.RecentProjectPeriod);
+            parameters[0] = datCutoff;
             // MySQL limits rows with LIMIT, other databases with TOP. Both queries order by
             // booking count, highest first.
             if (settings.DatabaseType.ToLower() == "mysql")

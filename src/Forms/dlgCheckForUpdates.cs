@@ -118,7 +118,7 @@ namespace timesheetslite.Forms
                     default:
                         if (sVersion.Contains("."))
                         {
-                            string[] arrCurrentVersion = sVersion.Split('.');
+                            string[] arrNewVersion = sVersion.Split('.');
 
                             // Show version
                             lblNewVersion.Text = sVersion;
@@ -126,9 +126,9 @@ namespace timesheetslite.Forms
                             // Next check is to see if there is
                             // a new revision
 
-                            iMajor = Convert.ToInt32(arrCurrentVersion[0]);
-                            iMinor = Convert.ToInt32(arrCurrentVersion[1]);
-                            iRevision = Convert.ToInt32(arrCurrentVersion[2]);
+                            iMajor = Convert.ToInt32(arrNewVersion[0]);
+                            iMinor = Convert.ToInt32(arrNewVersion[1]);
+                            iRevision = Convert.ToInt32(arrNewVersion[2]);
 
                             if ((iMajor > iCurrentMajor) ||
                                 (iMajor == iCurrentMajor && iMinor > iCurrentMinor) ||

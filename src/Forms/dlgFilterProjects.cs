@@ -107,10 +107,10 @@ namespace timesheetslite.Forms
 			{
 				// Integer division runs first, so the 0.99 only trims the result: a 386 pixel list
 				// with 2 columns gives 193, then 191.
-				int dblColumnWidth = (int)Math.Floor(this.lvwProjects.Width / this.lvwProjects.Columns.Count * 0.99);
+				int iColumnWidth = (int)Math.Floor(this.lvwProjects.Width / this.lvwProjects.Columns.Count * 0.99);
 				foreach (ColumnHeader colCols in this.lvwProjects.Columns)
 				{
-					colCols.Width = dblColumnWidth;
+					colCols.Width = iColumnWidth;
 				}
 			}
 		}

@@ -84,7 +84,7 @@ namespace timesheetslite.Reports {
 
 			app = appClass.Instance;
 
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptWeeklyHours_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptTimeRequirement_BeforePrint);
 			this._datStart = pStart;
 			this._datEnd = pEnd;
 			this._bAllDates = pAllDates;
@@ -207,7 +207,7 @@ namespace timesheetslite.Reports {
 		/// still appears. The period text uses the stored start and end dates unless all dates were
 		/// requested.
 		/// </summary>
-		private void rptWeeklyHours_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+		private void rptTimeRequirement_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			this.lblHeading.Text = this._sReportTitle;
 			
 			if (this._bAllDates)
