@@ -93,7 +93,7 @@ namespace timesheetslite {
 			FirstName = "Enter a first name";
 			LastName = "Enter a last name";
 			Abbreviation = "Enter an Abbreviation";
-			SecurityLevel = 1;
+			SecurityLevel = (byte)globals.SecurityLevels.Employee;
 			Password = settings.DefaultPassword;
 			TimeRequirement = 40;
 			Disabled = false;
@@ -109,7 +109,7 @@ namespace timesheetslite {
 			FirstName = "Enter a first name";
 			LastName = "Enter a last name";
 			Abbreviation = "Enter an Abbreviation";
-			SecurityLevel = 1;
+			SecurityLevel = (byte)globals.SecurityLevels.Employee;
 			Password = settings.DefaultPassword;
 			TimeRequirement = 40;
 			Disabled = false;
@@ -308,13 +308,13 @@ namespace timesheetslite {
 			}
 			
 			if(datareader.IsDBNull(datareader.GetOrdinal("bytSecurityLevel"))){
-				SecurityLevel = 1;
+				SecurityLevel = (byte)globals.SecurityLevels.Employee;
 			}else{
 				if(datareader["bytSecurityLevel"].GetType()==Type.GetType("System.Int16")){
 					if(datareader.GetOrdinal("bytSecurityLevel")<123){
 						SecurityLevel = (Convert.ToByte(datareader["bytSecurityLevel"]));
 					}else{
-						SecurityLevel = 0;
+						SecurityLevel = (byte)globals.SecurityLevels.None;
 					}
 				} else {
 					SecurityLevel = datareader.GetByte(datareader.GetOrdinal("bytSecurityLevel"));
@@ -364,13 +364,13 @@ namespace timesheetslite {
 			}
 			
 			if(datareader.IsDBNull(datareader.GetOrdinal("bytSecurityLevel"))){
-				SecurityLevel = 1;
+				SecurityLevel = (byte)globals.SecurityLevels.Employee;
 			}else{
 				if(datareader["bytSecurityLevel"].GetType()==Type.GetType("System.Int16")){
 					if(datareader.GetOrdinal("bytSecurityLevel")<123){
 						SecurityLevel = (Convert.ToByte(datareader["bytSecurityLevel"]));
 					}else{
-						SecurityLevel = 0;
+						SecurityLevel = (byte)globals.SecurityLevels.None;
 					}
 				} else {
 					SecurityLevel = datareader.GetByte(datareader.GetOrdinal("bytSecurityLevel"));

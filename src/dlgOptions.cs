@@ -342,11 +342,11 @@ namespace timesheetslite
             if (app.LoggedInEmployee.ID > 0)
             {
                 lvwOptions.Items.Add("interfaceOptions", "Interface Options", "interfaceOptions");
-                if (app.LoggedInEmployee.SecurityLevel > 1)
+                if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.Employee)
                 {
                     lvwOptions.Items.Add("reportOptions", "Report Options", "reportOptions");
                 }
-                if (app.LoggedInEmployee.SecurityLevel == 4)
+                if (app.LoggedInEmployee.SecurityLevel == (byte)globals.SecurityLevels.Administrator)
                 {
                     lvwOptions.Items.Add("systemOptions", "System Options", "systemOptions");
                 }

@@ -113,7 +113,7 @@ namespace timesheetslite
         {
             Employee loggedInEmployee = app.LoggedInEmployee;
             byte bytLevel = loggedInEmployee.SecurityLevel;
-            bool bLoggedIn = bytLevel > 0;
+            bool bLoggedIn = bytLevel > (byte)globals.SecurityLevels.None;
             bool bAdministrator = bytLevel == (byte)globals.SecurityLevels.Administrator;
 
             panelNotLoggedIn.Visible = !bLoggedIn;
@@ -130,7 +130,7 @@ namespace timesheetslite
             barSubItemManageData.Enabled = bAdministrator;
             barSubItemFavorites.Enabled = bLoggedIn;
             barSubItemTools.Enabled = bLoggedIn;
-            barButtonItemInvoicing.Enabled = bytLevel > 1;
+            barButtonItemInvoicing.Enabled = bytLevel > (byte)globals.SecurityLevels.Employee;
             barButtonItemManageConnections.Enabled = bAdministrator;
             barButtonItemSearchDatabase.Enabled = bAdministrator;
             barSubItemDatabaseCreationScripts.Enabled = bAdministrator;
@@ -179,7 +179,7 @@ namespace timesheetslite
                 if (bLoggedIn)
                 {
                     Employees employees = new Employees();
-                    if (bytLevel > 1)
+                    if (bytLevel > (byte)globals.SecurityLevels.Employee)
                     {
                         employees.loadActive();
                     }
@@ -997,7 +997,7 @@ namespace timesheetslite
         /// </summary>
         private void contextMenuNotifyIcon_Opening(object sender, CancelEventArgs e)
         {
-            toolStripMenuItemLogin.Text = app.LoggedInEmployee.SecurityLevel > 0 ? "Logout" : "Login";
+            toolStripMenuItemLogin.Text = app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.None ? "Logout" : "Login";
             toolStripMenuItemPauseTimer.Enabled = _timedTime.Timing;
             toolStripMenuItemResumeTimer.Enabled = _timedTime.Paused && _timedTime.ID > 0;
             toolStripMenuItemStopTimer.Enabled = _timedTime.ID > 0;
@@ -1005,7 +1005,7 @@ namespace timesheetslite
 
         private void toolStripMenuItemLogin_Click(object sender, EventArgs e)
         {
-            if (app.LoggedInEmployee.SecurityLevel > 0)
+            if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.None)
             {
                 barButtonItemLogout_ItemClick(sender, null);
             }

@@ -1009,7 +1009,7 @@ namespace timesheetslite
                 // The window is set up again after the login dialog closes. Data is loaded only
                 // when a user with a security level above zero has logged in.
                 setupWindow();
-                if (app.LoggedInEmployee.SecurityLevel > 0)
+                if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.None)
                 {
                     // The flag is true when no project thread is running, so a new one is started
                     // only in that case. Otherwise the flag is set so the running thread aborts.

@@ -347,7 +347,7 @@ namespace timesheetslite
             {
                 Employee employeeAutoLogin = new Employee();
                 employeeAutoLogin.getAutoLogin();
-                if (employeeAutoLogin.ID > 0 && employeeAutoLogin.SecurityLevel == 4)
+                if (employeeAutoLogin.ID > 0 && employeeAutoLogin.SecurityLevel == (byte)globals.SecurityLevels.Administrator)
                 {
                     app.login(employeeAutoLogin);
                 }
@@ -372,7 +372,7 @@ namespace timesheetslite
         /// </summary>
         void frmMain_HelpRequested(object sender, HelpEventArgs helpevent)
         {
-            if (app.LoggedInEmployee.SecurityLevel > 0)
+            if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.None)
             {
                 Program.showHelp(this, "TheTimesheet");
             }

@@ -217,13 +217,13 @@ namespace timesheetslite.Forms
         // Levels above 1 see the full list, while level 1 sees only three reports. The saved
         // report is matched by its text, not its position, so the same setting works at either
         // level.
-        if (app.LoggedInEmployee.SecurityLevel > 1)
+        if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.Employee)
         {
           this.cboReports.Properties.Items.Add("Common Activity Report");
         }
         this.cboReports.Properties.Items.Add("Detailed Activity Report");
         this.cboReports.Properties.Items.Add("Employee Timesheet");
-        if (app.LoggedInEmployee.SecurityLevel > 1)
+        if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.Employee)
         {
           this.cboReports.Properties.Items.Add("Internal External Time Report");
           this.cboReports.Properties.Items.Add("Non Billable Ratio Report");
@@ -234,7 +234,7 @@ namespace timesheetslite.Forms
         }
         this.cboReports.Properties.Items.Add("Two Week Timesheet");
         
-        if (app.LoggedInEmployee.SecurityLevel > 1)
+        if (app.LoggedInEmployee.SecurityLevel > (byte)globals.SecurityLevels.Employee)
         {
           this.cboReports.Properties.Items.Add("User Project Grid");
           this.cboReports.Properties.Items.Add("Weekly Hours Report");
@@ -344,7 +344,7 @@ namespace timesheetslite.Forms
         lvi.ToolTipText = emp.ListViewToolTip;
         // For security level 1, only the logged-in employee's row stays checked. Every other row
         // is unchecked, which limits these users to their own time.
-        if (app.LoggedInEmployee.SecurityLevel == 1)
+        if (app.LoggedInEmployee.SecurityLevel == (byte)globals.SecurityLevels.Employee)
         {
           if (app.LoggedInEmployee.ID == emp.ID)
           {
@@ -463,7 +463,7 @@ namespace timesheetslite.Forms
       // Order matters. Checking optSelectEmployees unchecks optAllEmployees, whose handler
       // re-enables the list, so the list must be disabled after that. Level 1 staff then report
       // only on the one row fillEmployeeListView left checked, which is their own.
-      if (app.LoggedInEmployee.SecurityLevel == 1)
+      if (app.LoggedInEmployee.SecurityLevel == (byte)globals.SecurityLevels.Employee)
       {
         optSelectEmployees.Checked = true;
         optAllEmployees.Enabled = false;

@@ -134,7 +134,7 @@ namespace timesheetslite.Forms
 				newEmployee.setPassword(txtPassword.Text.Trim());
 				// The level byte is passed through SecurityLevel and stored as its bSecurityLevel
 				// value.
-				SecurityLevel employeeSecurity = new SecurityLevel((byte)4);
+				SecurityLevel employeeSecurity = new SecurityLevel((byte)globals.SecurityLevels.Administrator);
 				newEmployee.SecurityLevel = employeeSecurity.bSecurityLevel;
 				// The account must be added before any sample project, because each project
 				// references newEmployee as Manager and CreatedBy.
@@ -157,7 +157,7 @@ namespace timesheetslite.Forms
 				{
 					// The sample employee gets the configured default password instead of one
 					// typed by the user.
-					Employee sampleEmployee = new Employee("Sample First Name", "Sample Last Name", "SAM", (byte)1, settings.DefaultPassword, 0.00F, false);
+					Employee sampleEmployee = new Employee("Sample First Name", "Sample Last Name", "SAM", (byte)globals.SecurityLevels.Employee, settings.DefaultPassword, 0.00F, false);
 					sampleEmployee.add();
 				}
 
