@@ -56,7 +56,7 @@ namespace timesheetslite
                     // applies to an already truncated share. For example, 578 / 3 columns = 192,
                     // then 192 * 0.99 = 190.08, which floors to 190. With only two columns the
                     // divisor is zero and the catch below handles it.
-                    dNewColumnWidth = (double)(0.9900) * (iNewColumnWidth / (lvwTimes.Columns.Count - 2));
+                    dNewColumnWidth = 0.99 * (iNewColumnWidth / (lvwTimes.Columns.Count - 2));
                     iNewColumnWidth = (int)Math.Floor(dNewColumnWidth);
 
                     for (int iColumn = 0; iColumn < lvwTimes.Columns.Count - 2; iColumn++)

@@ -410,22 +410,22 @@ namespace timesheetslite
         /// </summary>
         private void dateCalendar_ItemsDropped(object sender, DragEventArgs e)
         {
-            Type ityp = new Time().GetType();
-            Type ityps = new Times().GetType();
+            Type typeTime = typeof(Time);
+            Type typeTimes = typeof(Times);
             if (dateCalendar.ValidDropDate)
             {
-                if (e.Data.GetDataPresent(ityp) || e.Data.GetDataPresent(ityps))
+                if (e.Data.GetDataPresent(typeTime) || e.Data.GetDataPresent(typeTimes))
                 {
                     // The clipboard is replaced, not appended to, so a paste afterwards repeats
                     // only this drop.
                     _clipboardTimes = new Times();
-                    if (e.Data.GetDataPresent(ityp))
+                    if (e.Data.GetDataPresent(typeTime))
                     {
-                        _clipboardTimes.Add((Time)e.Data.GetData(ityp));
+                        _clipboardTimes.Add((Time)e.Data.GetData(typeTime));
                     }
                     else
                     {
-                        Times times = (Times)e.Data.GetData(ityps);
+                        Times times = (Times)e.Data.GetData(typeTimes);
                         foreach (Time clipboardTime in times)
                         {
                             _clipboardTimes.Add(clipboardTime);
@@ -545,7 +545,6 @@ namespace timesheetslite
         /// </summary>
         private void lvwTimes_MouseMove(object parent, MouseEventArgs e)
         {
-            ListView lvw = (ListView)lvwTimes;
             Times dragTime = new Times();
             // A start point with a zero coordinate is treated as no drag origin.
             if (ptDragStart.X > 0 && ptDragStart.Y > 0)
@@ -556,7 +555,7 @@ namespace timesheetslite
                     double dDragDistance = Math.Sqrt(Math.Pow(ptDragEnd.X - ptDragStart.X, 2) + Math.Pow(ptDragEnd.Y - ptDragStart.Y, 2));
                     if (dDragDistance > 5)
                     {
-                        ListViewItem lastDragItem = lvw.GetItemAt(ptDragStart.X, ptDragStart.Y);
+                        ListViewItem lastDragItem = lvwTimes.GetItemAt(ptDragStart.X, ptDragStart.Y);
                         // All selected entries are dragged. Only with no selection is the item
                         // under the start point used, and its Tag must hold a Time.
                         if (lvwTimes.SelectedItems.Count > 0)
@@ -573,7 +572,7 @@ namespace timesheetslite
                         }
                         // Drags are offered as Copy only. Whether the entries move is decided in
                         // the calendar popup.
-                        lvw.DoDragDrop(dragTime, DragDropEffects.Copy);
+                        lvwTimes.DoDragDrop(dragTime, DragDropEffects.Copy);
                     }
                 }
             }

@@ -791,7 +791,7 @@ namespace timesheetslite.Classes
 				}
 				catch
 				{
-					logging.writeMessage("Times::copyTimes failed to delete time");
+					logging.writeMessage("Times::deleteAll failed to delete time");
 				}
 			}
 		}
