@@ -152,12 +152,12 @@ namespace timesheetslite.Forms
         {
           DataTable tables = new DataTable();
           tables = app.getTables();
-          int x = tables.Columns.IndexOf("TABLE_NAME");
+          int iTableNameColumn = tables.Columns.IndexOf("TABLE_NAME");
 
           cboTables.Properties.Items.Clear();
           foreach (DataRow row in tables.Rows)
           {
-            cboTables.Properties.Items.Add(row[x].ToString());
+            cboTables.Properties.Items.Add(row[iTableNameColumn].ToString());
           }
 
           // With no tables, the table combo keeps no selection, and fillFieldCombo returns with an
@@ -180,11 +180,11 @@ namespace timesheetslite.Forms
             return;
 
           _fields = app.getTableFields(cboTables.SelectedItem.ToString());
-          int f = _fields.Columns.IndexOf("COLUMN_NAME");
-          int c = _fields.Columns.IndexOf(app.getSchemaDataTypeColumnName());
+          int iNameColumn = _fields.Columns.IndexOf("COLUMN_NAME");
+          int iTypeColumn = _fields.Columns.IndexOf(app.getSchemaDataTypeColumnName());
 
           foreach (DataRow row in _fields.Rows)
-            cboFields.Properties.Items.Add(row[f].ToString());
+            cboFields.Properties.Items.Add(row[iNameColumn].ToString());
             
           cboFields.SelectedIndex = 0;
         }
@@ -199,7 +199,7 @@ namespace timesheetslite.Forms
         {
             string sql = string.Empty;
             string crit = string.Empty;
-            int f = _fields.Columns.IndexOf("COLUMN_NAME");
+            int iNameColumn = _fields.Columns.IndexOf("COLUMN_NAME");
 
             if (optSearchTable.Checked)
             {
@@ -213,15 +213,15 @@ namespace timesheetslite.Forms
                         {
                             foreach (DataRow row in _fields.Rows)
                             {                                
-                                string c2s = returnCriteria(row);
-                                if (c2s.Length > 0)
+                                string sCriteria = returnCriteria(row);
+                                if (sCriteria.Length > 0)
                                 {
                                     // The first matching column is added without OR. Later matches
                                     // are joined with OR.
                                     if (crit == " WHERE ")
-                                        crit += row[f].ToString() + " = " + c2s;
+                                        crit += row[iNameColumn].ToString() + " = " + sCriteria;
                                     else
-                                        crit += " OR " + row[f].ToString() + " = " + c2s;
+                                        crit += " OR " + row[iNameColumn].ToString() + " = " + sCriteria;
                                 }
                             }
                         }
@@ -230,9 +230,9 @@ namespace timesheetslite.Forms
                             // A single field uses the schema row at the combo's index. When the
                             // value does not fit that column's type, the whole WHERE clause is
                             // dropped.
-                            string c2s = returnCriteria(_fields.Rows[cboFields.SelectedIndex]);
-                            if (c2s.Length > 0)
-                                crit += cboFields.SelectedItem.ToString() + "=" + c2s;
+                            string sCriteria = returnCriteria(_fields.Rows[cboFields.SelectedIndex]);
+                            if (sCriteria.Length > 0)
+                                crit += cboFields.SelectedItem.ToString() + "=" + sCriteria;
                             else
                                 crit = string.Empty;
                         }
@@ -243,13 +243,13 @@ namespace timesheetslite.Forms
                         {
                             foreach (DataRow row in _fields.Rows)
                             {                                
-                                string c2s = returnCriteria(row);
-                                if (c2s.Length > 0)
+                                string sCriteria = returnCriteria(row);
+                                if (sCriteria.Length > 0)
                                 {
                                     if (crit == " WHERE ")
-                                        crit += row[f].ToString() + " LIKE " + c2s;
+                                        crit += row[iNameColumn].ToString() + " LIKE " + sCriteria;
                                     else
-                                        crit += " OR " + row[f].ToString() + " LIKE " + c2s;
+                                        crit += " OR " + row[iNameColumn].ToString() + " LIKE " + sCriteria;
                                 }
                             }
                         }
@@ -257,9 +257,9 @@ namespace timesheetslite.Forms
                         {
                             // The value from returnCriteria already carries the % wildcards,
                             // because chkLike is checked whenever Exactly is not.
-                            string c2s = returnCriteria(_fields.Rows[cboFields.SelectedIndex]);
-                            if (c2s.Length > 0)
-                                crit += cboFields.SelectedItem.ToString() + " LIKE " + c2s;
+                            string sCriteria = returnCriteria(_fields.Rows[cboFields.SelectedIndex]);
+                            if (sCriteria.Length > 0)
+                                crit += cboFields.SelectedItem.ToString() + " LIKE " + sCriteria;
                             else
                                 crit = string.Empty;
                         }
@@ -282,98 +282,98 @@ namespace timesheetslite.Forms
         /// </summary>
         private string returnCriteria(DataRow row)
         {
-            string s2r = string.Empty;
+            string sLiteral = string.Empty;
 
-            int f = _fields.Columns.IndexOf("COLUMN_NAME");
-            int c = _fields.Columns.IndexOf(app.getSchemaDataTypeColumnName());
+            int iNameColumn = _fields.Columns.IndexOf("COLUMN_NAME");
+            int iTypeColumn = _fields.Columns.IndexOf(app.getSchemaDataTypeColumnName());
 
-            if (app.fieldIsBoolean(row[c]))
+            if (app.fieldIsBoolean(row[iTypeColumn]))
             {
                 try
                 {
-                    s2r = Convert.ToBoolean(txtSearchFor.EditValue.ToString()).ToString();
+                    sLiteral = Convert.ToBoolean(txtSearchFor.EditValue.ToString()).ToString();
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsDate(row[c]))
+            if (app.fieldIsDate(row[iTypeColumn]))
             {
                 try
                 {
                     DateTime dtm = Convert.ToDateTime(txtSearchFor.EditValue.ToString());
-                    s2r = app.formatDateForSQL(dtm);
+                    sLiteral = app.formatDateForSQL(dtm);
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsInt(row[c]))
+            if (app.fieldIsInt(row[iTypeColumn]))
             {
                 try
                 {
-                    s2r = Convert.ToInt32(txtSearchFor.EditValue.ToString()).ToString();
+                    sLiteral = Convert.ToInt32(txtSearchFor.EditValue.ToString()).ToString();
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsByte(row[c]))
+            if (app.fieldIsByte(row[iTypeColumn]))
             {
                 try
                 {
-                    s2r = Convert.ToByte(txtSearchFor.EditValue.ToString()).ToString();
+                    sLiteral = Convert.ToByte(txtSearchFor.EditValue.ToString()).ToString();
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsSingle(row[c]))
+            if (app.fieldIsSingle(row[iTypeColumn]))
             {
                 try
                 {
-                    s2r = Convert.ToSingle(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    sLiteral = Convert.ToSingle(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsDouble(row[c]))
+            if (app.fieldIsDouble(row[iTypeColumn]))
             {
                 try
                 {
-                    s2r = Convert.ToDouble(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    sLiteral = Convert.ToDouble(txtSearchFor.EditValue.ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
-                    s2r = string.Empty;
+                    sLiteral = string.Empty;
                 }
             }
 
-            if (app.fieldIsString(row[c]))
+            if (app.fieldIsString(row[iTypeColumn]))
             {
                 // For text columns, embedded quotes are doubled. Like wraps the value in % so that
                 // it matches anywhere in the field: for example, O'Neil becomes '%O''Neil%'.
                 if (txtSearchFor.EditValue.ToString().Length > 0)
                 {
                     if (chkLike.Checked)
-                        s2r = "'%" + txtSearchFor.EditValue.ToString().Replace("'", "''") + "%'";
+                        sLiteral = "'%" + txtSearchFor.EditValue.ToString().Replace("'", "''") + "%'";
                     else
-                        s2r = "'" + txtSearchFor.EditValue.ToString().Replace("'", "''") + "'";
+                        sLiteral = "'" + txtSearchFor.EditValue.ToString().Replace("'", "''") + "'";
                 }
             }
             
-            return s2r;
+            return sLiteral;
         }
 
         /// <summary>
