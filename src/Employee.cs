@@ -52,7 +52,6 @@ namespace timesheetslite {
 
 		public Employee(int pID, appClass pApp){
 			
-			DateTime today = DateTime.Now;
 			
 			app = appClass.Instance;		
 			settings = Settings.Instance;
@@ -246,7 +245,6 @@ namespace timesheetslite {
 			int loadingID=0;
 			DbDataReader EmployeeReader;
 
-			DateTime today = DateTime.Now;
 			
 			if(pID==0) {
 				loadingID = ID;

@@ -752,7 +752,6 @@ namespace timesheetslite
             try
             {
                 Nini.Config.IniConfigSource source = new Nini.Config.IniConfigSource(sCommonAppDataDirectory + "\\" + globals.sBaseFileName + ".ini");
-                Nini.Config.ConfigCollection cs = source.Configs;
 
                 if (!bIniSectionExists(source, sSection))
                 {

@@ -388,7 +388,6 @@ namespace timesheetslite.Classes
 		/// </summary>
 		public int markAsInvoiced(int pInvoiceID)
 		{
-			Time _time = new Time();
 			foreach (Time _t in this)
 			{
 				if (_t.Invoice <= 0)
@@ -428,7 +427,6 @@ namespace timesheetslite.Classes
 
 		private void fillCollectionTest(string pSQL, DateTime[] parameters)
 		{
-			DateTime dt = DateTime.Now;
             Clear();
             _dBillableHours = 0;
 			_dNonBillableHours = 0;
@@ -444,7 +442,6 @@ namespace timesheetslite.Classes
 					{
 						while (_dr.Read() == true)
 						{
-							DateTime dt1 = DateTime.Now;
 							_time = new Time(_dr, settings);
 							if (_time.NonBillable == false)
 							{
@@ -480,7 +477,6 @@ namespace timesheetslite.Classes
 
         private void fillCollection(string pSQL, DateTime[] parameters)
         {
-            DateTime dt = DateTime.Now;
             Clear();
             _dBillableHours = 0;
             _dNonBillableHours = 0;
@@ -496,7 +492,6 @@ namespace timesheetslite.Classes
                     {
                         while (_dr.Read() == true)
                         {
-                            DateTime dt1 = DateTime.Now;
                             _time = new Time(_dr);
                             if (_time.NonBillable == false)
                             {
