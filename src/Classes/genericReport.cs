@@ -116,26 +116,26 @@ namespace timesheetslite.Classes
         public genericReport(string sReportHeader, List<string> pColumnNames, List<float> pColumnWidths, List<List<string>> pListStrings)
         {
             _baseFont = new Font("Verdana", 8);
-            int r = 0;
-            int columnCounter = 0;
+            int iColumn = 0;
+            int iRow = 0;
             _sReportHeader = sReportHeader;
             app = appClass.Instance;
 
             DataSet ds2 = new DataSet();
             DataTable dt = ds2.Tables.Add("GenericReport");
-            for (r = 0; r < pColumnNames.Count; r++)
+            for (iColumn = 0; iColumn < pColumnNames.Count; iColumn++)
             {
                 // Every column is a string column, so values print exactly as given.
-                dt.Columns.Add(pColumnNames[r], System.Type.GetType("System.String"));
+                dt.Columns.Add(pColumnNames[iColumn], System.Type.GetType("System.String"));
             }
 
-            for (columnCounter = 0; columnCounter < pListStrings.Count; columnCounter++)
+            for (iRow = 0; iRow < pListStrings.Count; iRow++)
             {
                 DataRow drow = dt.NewRow();
 
-                for (r = 0; r < pColumnNames.Count; r++)
+                for (iColumn = 0; iColumn < pColumnNames.Count; iColumn++)
                 {
-                    drow[pColumnNames[r]] = pListStrings[columnCounter][r];
+                    drow[pColumnNames[iColumn]] = pListStrings[iRow][iColumn];
                 }
                 dt.Rows.Add(drow);
             }

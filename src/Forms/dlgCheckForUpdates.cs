@@ -276,12 +276,12 @@ namespace timesheetslite.Forms
 
             // Display kB per second
             // bytes downloaded: iRunningByteTotal
-            double iSecSinceStart = 0;
+            double dSecSinceStart = 0;
             double dKB_Per_Sec = 0;
 
             DateTime dtNow = DateTime.Now;
-            iSecSinceStart = (dtNow.Ticks - this.iTicksSinceStart) / (double)TimeSpan.TicksPerSecond;
-            dKB_Per_Sec = (this.iRunningByteTotal / 1000) / iSecSinceStart;
+            dSecSinceStart = (dtNow.Ticks - this.iTicksSinceStart) / (double)TimeSpan.TicksPerSecond;
+            dKB_Per_Sec = (this.iRunningByteTotal / 1000) / dSecSinceStart;
 
             lblProgress.Text = this.iRunningByteTotal + " of " + this.iSize + " bytes downloaded at " + dKB_Per_Sec.ToString("0.0") + " kB / Second";
             Console.WriteLine(this.iRunningByteTotal + "/(" + DateTime.Now.Ticks + "-" + this.iTicksSinceStart + ")");

@@ -187,11 +187,11 @@ namespace timesheetslite.Reports
         /// is rounded to one decimal place to match the "{0:#0.0}" format.
         /// </summary>
         private void cellFooter3_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e) {
-            double db = 0;
+            double dPercent = 0;
             if ((_dWeek1NonBillableHours + _dWeek1BillableHours) > 0) {
-                db = 100 * _dWeek1BillableHours / (_dWeek1NonBillableHours + _dWeek1BillableHours);
+                dPercent = 100 * _dWeek1BillableHours / (_dWeek1NonBillableHours + _dWeek1BillableHours);
             }
-            e.Result = Math.Round(db, 1);
+            e.Result = Math.Round(dPercent, 1);
             e.Handled = true;
         } 
         #endregion        
@@ -215,11 +215,11 @@ namespace timesheetslite.Reports
         }
 
         private void cellFooter6_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e) {
-            double db = 0;
+            double dPercent = 0;
             if ((_dWeek2NonBillableHours + _dWeek2BillableHours) > 0) {
-                db = 100 * _dWeek2BillableHours / (_dWeek2NonBillableHours + _dWeek2BillableHours);
+                dPercent = 100 * _dWeek2BillableHours / (_dWeek2NonBillableHours + _dWeek2BillableHours);
             }
-            e.Result = Math.Round(db, 1);
+            e.Result = Math.Round(dPercent, 1);
             e.Handled = true;
         }
         #endregion
@@ -242,11 +242,11 @@ namespace timesheetslite.Reports
         }
 
         private void cellFooter9_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e) {
-            double db = 0;
+            double dPercent = 0;
             if ((_dWeek3NonBillableHours + _dWeek3BillableHours) > 0) {
-                db = 100 * _dWeek3BillableHours / (_dWeek3NonBillableHours + _dWeek3BillableHours);
+                dPercent = 100 * _dWeek3BillableHours / (_dWeek3NonBillableHours + _dWeek3BillableHours);
             }
-            e.Result = Math.Round(db, 1);
+            e.Result = Math.Round(dPercent, 1);
             e.Handled = true;
         }
         #endregion
@@ -273,11 +273,11 @@ namespace timesheetslite.Reports
         }
 
         private void cellFooter12_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e) {
-            double db = 0;
+            double dPercent = 0;
             if ((_dWeek4NonBillableHours + _dWeek4BillableHours) > 0) {
-                db = 100 * _dWeek4BillableHours / (_dWeek4NonBillableHours + _dWeek4BillableHours);
+                dPercent = 100 * _dWeek4BillableHours / (_dWeek4NonBillableHours + _dWeek4BillableHours);
             }
-            e.Result = Math.Round(db, 1);
+            e.Result = Math.Round(dPercent, 1);
             e.Handled = true;
         }
         #endregion
@@ -304,11 +304,11 @@ namespace timesheetslite.Reports
         }
 
         private void cellFooter15_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e) {
-            double db = 0;
+            double dPercent = 0;
             if ((_dWeekTotalNonBillableHours + _dWeekTotalBillableHours) > 0) {
-                db = 100 * _dWeekTotalBillableHours / (_dWeekTotalNonBillableHours + _dWeekTotalBillableHours);
+                dPercent = 100 * _dWeekTotalBillableHours / (_dWeekTotalNonBillableHours + _dWeekTotalBillableHours);
             }
-            e.Result = Math.Round(db, 1);
+            e.Result = Math.Round(dPercent, 1);
             e.Handled = true;
         } 
         #endregion

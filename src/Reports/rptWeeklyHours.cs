@@ -87,11 +87,11 @@ namespace timesheetslite.Reports {
 
             // evaluate the number of weeks in the selected period and create
             // our necessary columns
-            TimeSpan iDays = _datEnd - _datStart;
+            TimeSpan tsRange = _datEnd - _datStart;
             // Integer division gives whole weeks between the dates, plus one for the partial week.
             // For example, 20 days gives 2 + 1 = 3 weeks. The layout has only seven week cells,
             // with the eighth cell holding the total, so the count is capped at 7.
-            int iWeeks = Convert.ToInt32(Math.Floor(Convert.ToDouble((iDays.Days / 7))) + 1);
+            int iWeeks = Convert.ToInt32(Math.Floor(Convert.ToDouble((tsRange.Days / 7))) + 1);
             if (iWeeks > 7) { iWeeks = 7; }
 
             string sTotalFormula = string.Empty;
