@@ -521,12 +521,12 @@ namespace timesheetslite.Forms
 		/// </summary>
 		private bool connectAccessDatabase()
 		{
-			string      newDatabase1 = txtDatabaseLocation.Text.Trim();
-			string      oldDatabase1 = settings.DatabaseLocation;
+			string      sNewDatabaseLocation = txtDatabaseLocation.Text.Trim();
+			string      sOldDatabaseLocation = settings.DatabaseLocation;
 			bool        bConnected   = false;
 
 			// ----- check database we want isn't already the chosen one, and connected -----
-			if(newDatabase1 == oldDatabase1 && app.connectionState() == ConnectionState.Open)
+			if(sNewDatabaseLocation == sOldDatabaseLocation && app.connectionState() == ConnectionState.Open)
 			{
 				// ----- we're already connected -----
 				return true;
@@ -540,10 +540,10 @@ namespace timesheetslite.Forms
 			}
 			// The new path is placed in settings before connectDatabase runs. It is only persisted
 			// through saveDatabaseLocation further down.
-			settings.DatabaseLocation = newDatabase1;
+			settings.DatabaseLocation = sNewDatabaseLocation;
 
 			// ----- Connect with the new location -----
-			logging.writeMessage(this.Name + "::connectAccessDatabase trying to connect to " + newDatabase1);
+			logging.writeMessage(this.Name + "::connectAccessDatabase trying to connect to " + sNewDatabaseLocation);
 			try
 			{
 				app.connectDatabase();
@@ -565,7 +565,7 @@ namespace timesheetslite.Forms
 				else
 				{
 					// ----- The new database connected ok, record -----
-					settings.saveDatabaseLocation(newDatabase1);
+					settings.saveDatabaseLocation(sNewDatabaseLocation);
 					bConnected = true;
 				}
 			}
@@ -574,7 +574,7 @@ namespace timesheetslite.Forms
 				// ----- We failed to connect with the new location -----
 
 				// ----- Try back connect with old location -----
-				settings.DatabaseLocation = oldDatabase1;
+				settings.DatabaseLocation = sOldDatabaseLocation;
 				logging.writeMessage(this.Name + "::connectedToAccessDatabase failed trying to connect to old database at " + settings.DatabaseLocation);
 				try
 				{
@@ -589,15 +589,15 @@ namespace timesheetslite.Forms
 				if(app.connectionState() == ConnectionState.Open)
 				{
 					// ----- Connected to old database, keep it for the next start -----
-					settings.saveDatabaseLocation(oldDatabase1);
-					DevExpress.XtraEditors.XtraMessageBox.Show("Connection to new database failed, re-connected to default database at " + oldDatabase1, "Connected to Default Database");
+					settings.saveDatabaseLocation(sOldDatabaseLocation);
+					DevExpress.XtraEditors.XtraMessageBox.Show("Connection to new database failed, re-connected to default database at " + sOldDatabaseLocation, "Connected to Default Database");
 					bConnected = true;
 				}
 				else
 				{
 					// ----- Dammit we can't reconnect, save user's choice -----
 					settings.DatabaseLocation = "";
-					settings.saveDatabaseLocation(newDatabase1);
+					settings.saveDatabaseLocation(sNewDatabaseLocation);
 					DevExpress.XtraEditors.XtraMessageBox.Show("Ugh we're going to need a bigger boat.  Cannot connect to any database at all, please close the program and contact support@helpdesk.example",
 						"BIG Failure!");
 				}
