@@ -306,7 +306,7 @@ namespace timesheetslite.Tests
             Favorites reloaded = new Favorites();
             reloaded.load();
             Assert.Equal(3, reloaded.Count);
-            Favorite firstFavorite = (Favorite)((IList)reloaded)[0];
+            Favorite firstFavorite = reloaded[0];
             Assert.Equal(first.ID, firstFavorite.Project.ID);
             Assert.Equal(activity.ID, firstFavorite.CommonActivity.ID);
 

@@ -17,11 +17,11 @@ namespace timesheetslite.Classes
         #endregion // Properties
 
         #region Public Properties
-        public Favorites this[int index]
+        public Favorite this[int index]
         {
             get
             {
-                return ((Favorites)List[index]);
+                return ((Favorite)List[index]);
             }
             set
             {
