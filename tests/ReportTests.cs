@@ -228,6 +228,16 @@ namespace timesheetslite.Tests
 
             Assert.Equal(new[] { "4.00", "4.00", "8.00" }, figures(sText, "P001"));
             Assert.Equal(new[] { "3.00", "1.00", "4.00" }, figures(sText, "P002"));
+
+            // A grid handed more than seven employees shows the first seven and their total.
+            Employees eight = new Employees();
+            for (int i = 0; i < 4; i++)
+            {
+                eight.Add(_ann);
+                eight.Add(_bob);
+            }
+            sText = document(new rptUserProjectGrid(datStart, datEnd, false, _projects, eight, _allActivities, _allCustomers));
+            Assert.Equal("28.00", figures(sText, "P001").Last());
         }
 
         [Fact]

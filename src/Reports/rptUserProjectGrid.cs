@@ -106,10 +106,10 @@ namespace timesheetslite.Reports
 
 			dt.Columns.Add("Project Number",System.Type.GetType("System.String"));
 			dt.Columns.Add("Project Name",System.Type.GetType("System.String"));
-			// Adds one column per employee, numbered from 1, and builds the sum for Total Hours.
-			// With 3 employees the expression is "[Employee Hours 1]+ [Employee Hours 2]+
-			// [Employee Hours 3]".
-			for (int i = 1; i < _employees.Count + 1; i++)
+			// Adds one column per employee, numbered from 1, for the first seven employees (the
+			// ones loaded below), and builds the sum for Total Hours. With 3 employees the
+			// expression is "[Employee Hours 1]+ [Employee Hours 2]+ [Employee Hours 3]".
+			for (int i = 1; i < _employees.Count + 1 && i <= 7; i++)
 			{
 				dt.Columns.Add("Employee Hours " + i.ToString(), System.Type.GetType("System.Single"));				
 				if (i == 1)
