@@ -464,9 +464,9 @@ namespace timesheetslite
                     app.saveDataSet(dataset);
                 }
             }
-            // The new ID is read back as the largest ID in the table after the insert, which
-            // assumes no other insert lands between the save and this query.
-            _id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblCommonActivities", null);
+            // The new ID is read back as the largest ID with this activity name after the insert,
+            // so an activity that another user adds at the same time is not taken as this one.
+            _id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblCommonActivities where strActivity=@Parm0", new object[] { this.Activity });
         }
 
         /// method to save a record into the database

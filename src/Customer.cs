@@ -71,7 +71,7 @@ namespace timesheetslite
 		}
 		/// <summary>
 		/// Inserts a new row built on an empty result set so the table schema is available, then
-		/// reads back the highest ID.
+		/// reads back the highest ID with this name.
 		/// </summary>
 		public void add()
 		{
@@ -97,8 +97,9 @@ namespace timesheetslite
 				}
 			}
 			
-			// determine latest ID
-			this._id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblCustomers");
+			// determine latest ID with this name, so a customer that another user adds at the same
+			// time is not taken as this one
+			this._id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblCustomers where strName=@Parm0", new object[] { Name });
 		}
 
 		/// <summary>

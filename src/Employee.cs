@@ -155,8 +155,10 @@ namespace timesheetslite {
 				}
 			}
 
-			// get the ID for the employee just created
-			_id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblEmployees", null);
+			// get the ID for the employee just created: the highest with this name, so an employee
+			// that another user adds at the same time is not taken as this one
+			_id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblEmployees where strFirstName=@Parm0 and strLastName=@Parm1",
+				new object[] { FirstName, LastName });
 		}
 
 

@@ -344,8 +344,10 @@ namespace timesheetslite
                 }
 			}
 
-			//and grab the id
-			this._id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblProjects", null);
+			//and grab the id, the highest with this number and name, so a project that another user
+			//adds at the same time is not taken as this one
+			this._id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblProjects where strProjectNumber=@Parm0 and strProjectName=@Parm1",
+				new object[] { this.ProjectNumber, this.ProjectName });
 		}
 
     /// <summary>

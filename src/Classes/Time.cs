@@ -162,9 +162,9 @@ namespace timesheetslite.Classes
                 }
 			}
 
-			// The new ID is read as the highest lngID after the insert. If another insert happens
-			// at the same moment, this can pick up that row's ID instead.
-			_id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblTimes", null);
+			// The new ID is read as the highest lngID of this employee after the insert, so a time
+			// that another employee adds at the same moment is not taken as this one.
+			_id = app.iExecuteScalarQuery("select max(lngID) as max_id from tblTimes where lngEmployeeID=@Parm0", new object[] { EmployeeID });
 		}
 		
 		/// <summary>
